@@ -21,7 +21,7 @@ namespace BRIRILIO
 			m_type.M_UP_Password=ReadPacketByte.ReadString(bt,TableSet.TS_UP_Password_ADDR,TableSet.TS_UP_Password_LEN);
 			// _OPWD gets the password with all NUL padding removed, while M_UP_Password keeps the
 			// raw fixed-length string as read.
-			this._OPWD=m_type.M_UP_Password.Replace("\0","");
+			_OPWD=m_type.M_UP_Password.Replace("\0","");
 			#endregion		
 			#region SMS短信开关
 			// ReadLH takes the low-byte and high-byte offsets separately, so the two halves of a
@@ -414,7 +414,7 @@ namespace BRIRILIO
 			m_type.M_UP_Password=fab.ReadString(TableSet.TS_UP_Password_ADDR,TableSet.TS_UP_Password_LEN);
 			// Same NUL stripping as for a packet: _OPWD holds the trimmed password and
 			// M_UP_Password keeps the padded one.
-			this._OPWD=m_type.M_UP_Password.Replace("\0","");
+			_OPWD=m_type.M_UP_Password.Replace("\0","");
 			#endregion
 			#region SMS短信开关
 			m_type.M_SMS_Intervals=fab.ReadLH(TableSet.TS_SMS_Intervals_L_ADDR,TableSet.TS_SMS_Intervals_H_ADDR);

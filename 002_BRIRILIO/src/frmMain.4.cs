@@ -430,7 +430,7 @@ namespace BRIRILIO
         public void C_003()
         {
             string stsosk = "0";
-            if (m_type.M_ST_State.Get(0))
+            if (m_type.M_SOS_Enable.Get(0))
             {
                 stsosk = "1";
             }
@@ -438,8 +438,8 @@ namespace BRIRILIO
             {
                 stsosk = "0";
             }
-            // The SOS enable value is built from bits 1 and 2 by GetSOSEnableF. Bit 0 of the ST
-            // state gives the separate on/off flag above.
+            // The SOS enable value is built from bits 1 and 2 by GetSOSEnableF. Bit 0 of the same
+            // byte gives the separate on/off flag above.
             string sosen = GetSOSEnableF(m_type.M_SOS_Enable.Get(1), m_type.M_SOS_Enable.Get(2)).ToString();
             string sosc = m_type.M_SOS_CallNumber.Replace("\0", "");
             string soss = m_type.M_SOS_SMSNumber.Replace("\0", "");

@@ -29,8 +29,8 @@ namespace BRIRILIO.Command
         private static int PNUM = 16;
         private SerialPort _sport;
         /// <summary>
-        /// Temp file in the startup folder. Packets are appended to it, so it is deleted on every
-        /// exit path to keep a later read from picking up stale data.
+        /// Temp file in the startup folder. Packets are appended to it, so it is deleted before
+        /// every read to keep the read from picking up stale data.
         /// </summary>
         private string saveFile = Application.StartupPath + "\\CSTEMP.txt";
 
@@ -47,6 +47,7 @@ namespace BRIRILIO.Command
             // Reset here so that the recursive retries in GetReadPacket start counting from zero
             // for each new read.
             COMMONF = 0;
+            File.Delete(saveFile);
             //读正常数据
             return GetReadPacket();
         }
@@ -61,7 +62,10 @@ namespace BRIRILIO.Command
             Program.frmmain.SetProgressBar(2);
             //停止端口数据流并清理缓存
             _sport.DiscardInBuffer();
-            _sport.ReadExisting();
+            if (_sport.BytesToRead > 0)
+            {
+                _sport.ReadExisting();
+            }
             //读取FFF
             _sport.Write(CommandSet.C_FFF);
             Program.frmmain.SettxtSport(CommandSet.C_FFF + "\r\n");
