@@ -3,8 +3,6 @@ using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using CONFIG.COM;
-using CONFIG.Model;
-using CONFIG._fields_;
 
 namespace CONFIG
 {

@@ -11,7 +11,5 @@ namespace CONFIG
         /// <summary>
         /// Filled only by validators that pass; skipped model-gated fields keep earlier values.
         /// </summary>
-        private COM.DataResult _dataResult;
-        private int _CURRENTMODEL;
     }
 }
