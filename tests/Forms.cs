@@ -1,6 +1,9 @@
 using System;
 using System.Reflection;
 
+// The forms share one display connection: tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     // Reaches the forms' private members the way their own handlers do.
