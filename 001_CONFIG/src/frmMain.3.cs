@@ -142,7 +142,7 @@ namespace CONFIG
             }
 
             // "00" selects GPRS mode, and any other value selects Camera mode.
-            if (_dataResult._003_SETPHONESMSFORSOSp == "00")
+            if (_dataResult._003_SETPHONESMSFORSOSf == "00")
             {
                 rbtn_SOS_model_GPRS.Invoke(new MethodInvoker(delegate
                 {
@@ -159,7 +159,7 @@ namespace CONFIG
 
             // Only "00" clears the disable box, so any other value, including null, shows SOS as
             // disabled.
-            if (_dataResult._003_SETPHONESMSFORSOSf == "00")
+            if (_dataResult._003_SETPHONESMSFORSOSp == "00")
             {
                 chk_SOS_Disable.Invoke(new MethodInvoker(delegate
                 {
@@ -815,18 +815,18 @@ namespace CONFIG
                         }));
                     }
 
-                    if (_dataResult._118_SETEXTEND2g == "00")
+                    if (_dataResult._118_SETEXTEND2h == "00")
                     {
-                        chk_118_G.Invoke(new MethodInvoker(delegate
+                        chk_118_H.Invoke(new MethodInvoker(delegate
                         {
-                            chk_118_G.Checked = false;
+                            chk_118_H.Checked = false;
                         }));
                     }
                     else
                     {
-                        chk_118_G.Invoke(new MethodInvoker(delegate
+                        chk_118_H.Invoke(new MethodInvoker(delegate
                         {
-                            chk_118_G.Checked = true;
+                            chk_118_H.Checked = true;
                         }));
                     }
                 }

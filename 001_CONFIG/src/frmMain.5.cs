@@ -45,8 +45,8 @@ namespace CONFIG
             }
         }
         /// <summary>
-        /// The next step depends on the IP/DNS radio button. Step 3 is only used when DNS is
-        /// checked; otherwise step 4 skips the R_014 DNS read.
+        /// The next step depends on the mode just read. Step 3 is only used in DNS mode; in IP mode
+        /// ("00") step 4 skips the R_014 DNS read.
         /// </summary>
         private void R_015(string msg)
         {
@@ -68,7 +68,7 @@ namespace CONFIG
                 _WRITECOM = 0;
                 _ISCOMOK = true;
                 _NUMCOMMAND = 3;
-                if (!rbtn_IPPort_DNS.Checked)
+                if (_dataResult._015_Mode == "00")
                 {
                     _NUMCOMMAND = 4;
                 }
@@ -78,7 +78,7 @@ namespace CONFIG
         /// <summary>
         /// Both DNS reply lines carry the same "DNS:" label. The first one fills DNS1 and any later
         /// one goes to DNS2. This relies on _014_DNS1 being empty before the read starts, or every
-        /// DNS line lands in DNS2.
+        /// DNS line lands in DNS2; tsbtn_Device_Read_Click clears both when a read starts.
         /// </summary>
         private void R_014(string msg)
         {
@@ -679,10 +679,6 @@ namespace CONFIG
                 WriteCommand();
             }
         }
-        /// <summary>
-        /// The "SETEXTEND2.h:" reply is stored into the g field. The h value overwrites whatever g
-        /// held if it arrives later.
-        /// </summary>
         private void R_118(string msg)
         {
             msg = msg.Replace(" ", "").Trim();
@@ -716,7 +712,7 @@ namespace CONFIG
             }
             if (msg.Contains("SETEXTEND2.h:"))
             {
-                _dataResult._118_SETEXTEND2g = msg.Substring(msg.IndexOf(":") + 1);
+                _dataResult._118_SETEXTEND2h = msg.Substring(msg.IndexOf(":") + 1);
             }
             if (msg.Contains("CMDOK"))
             {

@@ -137,6 +137,8 @@ namespace CONFIG
 			// previous buffer reaches the new read.
 			this.tabC_Command.SelectedTab = this.tabC_Command.TabPages[0];
 			this.ResetTextBoxValue();
+			// R_014 fills DNS1 only while it is empty, so both start empty on every read.
+			this._dataResult._014_DNS1 = this._dataResult._014_DNS2 = "";
 			this._dataAnalyse.Stop();
 			this._dataAnalyse = new CONFIG.COM.DataAnalyse(new Action<string>(this.Analyse));
 			this._dataAnalyse.Start();

@@ -3187,7 +3187,7 @@ namespace CONFIG
             }
             if (!string.IsNullOrEmpty(txt_006_Long1.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_006_Long1.Text, @"^[+-](?:[0-9]{0,3}|[1-9][0-9]{0,3}|1[0-7][0-9]{0,3}|18000)(\.)?([0-9]{4})$"))
             {
-                return V_Text_Error(txt_006_Long1, "Heart Beat Intervals Error");
+                return V_Text_Error(txt_006_Long1, " Geo-fence alarm Long1 Error");
             }
             if (!string.IsNullOrEmpty(txt_006_Lat2.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_006_Lat2.Text, @"^[+-](?:[0-9]{0,3}|[1-8][0-9]{0,3}|9000)(\.)?([0-9]{4})$"))
             {
@@ -3195,12 +3195,12 @@ namespace CONFIG
             }
             if (!string.IsNullOrEmpty(txt_006_Long2.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_006_Long2.Text, @"^[+-](?:[0-9]{0,3}|[1-9][0-9]{0,3}|1[0-7][0-9]{0,3}|18000)(\.)?([0-9]{4})$"))
             {
-                return V_Text_Error(txt_006_Long2, "Heart Beat Intervals Error");
+                return V_Text_Error(txt_006_Long2, " Geo-fence alarm Long2 Error");
             }
 
             if (!string.IsNullOrEmpty(txt_006_Interval.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_006_Interval.Text, @"^(?:[1-9][0-9]|[1-2][0-9]{0,2}|3[0-5][0-9]|360)$"))
             {
-                return V_Text_Error(txt_006_Interval, "Heart Beat Intervals Error");
+                return V_Text_Error(txt_006_Interval, " Geo-fence alarm Interval Error");
             }
             _dataResult._006_lat1 = txt_006_Lat1.Text;
             _dataResult._006_long1 = txt_006_Long1.Text;
@@ -3238,9 +3238,9 @@ namespace CONFIG
 
         private bool V_400()
         {
-            if (_CURRENTMODEL != 4)
+            if (_CURRENTMODEL != 2)
             {
-                if (!string.IsNullOrEmpty(txt_400_AngleRange.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_400_AngleRange.Text, @"^([1-9]|[1-9][0-9]|[1-2][0-9]{0,2}|3[1-5][0-9]|360)$"))
+                if (!string.IsNullOrEmpty(txt_400_AngleRange.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_400_AngleRange.Text, @"^([1-9]|[1-9][0-9]|[1-2][0-9]{0,2}|3[0-5][0-9]|360)$"))
                 {
                     return V_Text_Error(txt_400_AngleRange, " Angle Alarm Error");
                 }
@@ -3435,7 +3435,7 @@ namespace CONFIG
         {
             if (_CURRENTMODEL == 2)
             {
-                if (!string.IsNullOrEmpty(txt_300_AngleRange.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_300_AngleRange.Text, @"^([1-9]|[1-9][0-9]|[1-2][0-9]{0,2}|3[1-5][0-9]|360)$"))
+                if (!string.IsNullOrEmpty(txt_300_AngleRange.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_300_AngleRange.Text, @"^([1-9]|[1-9][0-9]|[1-2][0-9]{0,2}|3[0-5][0-9]|360)$"))
                 {
                     return V_Text_Error(txt_300_AngleRange, " Angle Alarm Error");
                 }
@@ -3477,7 +3477,7 @@ namespace CONFIG
         {
             if (_CURRENTMODEL == 6)
             {
-                if (!string.IsNullOrEmpty(txt_220_Number.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_220_Number.Text, @"^([0-3][0-9]|40)$"))
+                if (!string.IsNullOrEmpty(txt_220_Number.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_220_Number.Text, @"^([1-9]|[1-3][0-9]|40)$"))
                 {
                     return V_Text_Error(txt_220_Number, " The number of Tag one times to send Error");
                 }
