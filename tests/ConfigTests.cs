@@ -11,11 +11,20 @@ namespace Tests
 {
     public class ConfigTests
     {
+        static ConfigForm last;
+
+        // Each form hooks the one static port in its constructor; the program makes one form, so
+        // the previous test's form is unhooked first.
         internal static ConfigForm NewForm()
         {
-            ConfigForm f = new ConfigForm();
-            Forms.SetMain(typeof(ConfigForm), "frmmain", f);
-            return f;
+            if (last != null)
+            {
+                ConfigForm._SPORT.DataReceived -= (System.IO.Ports.SerialDataReceivedEventHandler)Delegate.CreateDelegate(
+                    typeof(System.IO.Ports.SerialDataReceivedEventHandler), last, "_SPORT_DataReceived");
+            }
+            last = new ConfigForm();
+            Forms.SetMain(typeof(ConfigForm), "frmmain", last);
+            return last;
         }
 
         // What COMOperate sets up once a port is open.
@@ -176,6 +185,36 @@ namespace Tests
                 Forms.Call(f, "tscmb_COM_Click", f, EventArgs.Empty);
                 Assert.DoesNotContain("stale", com.Items.Cast<object>());
                 Assert.Equal(System.IO.Ports.SerialPort.GetPortNames().Length, com.Items.Count);
+            }
+        }
+
+        [Fact]
+        public void AdvancedChecksFollowModelAndRanges()
+        {
+            using (ConfigForm f = NewForm())
+            {
+                AsIfOpen(f);
+                FillBasic(f);
+                Advanced(f);
+                Forms.Get<TextBox>(f, "txt_041_Interval").Text = "10";
+                Forms.Get<TextBox>(f, "txt_043_WakeupTime").Text = "10";
+                Forms.Get<TextBox>(f, "txt_044_SleepTime").Text = "300";
+                ToolStripComboBox model = Forms.Get<ToolStripComboBox>(f, "tscmb_Model");
+                TextBox angle400 = Forms.Get<TextBox>(f, "txt_400_AngleRange");
+                angle400.Text = "999";
+                model.SelectedIndex = CONFIG.Command.GT08;
+                Assert.False(f.VerificationEnter());
+                Assert.Equal(" Angle Alarm Error", Forms.Get<ErrorProvider>(f, "VEP").GetError(angle400));
+                model.SelectedIndex = CONFIG.Command.AVL08;
+                Forms.Get<TextBox>(f, "txt_300_AngleRange").Text = "305";
+                Assert.True(f.VerificationEnter());
+                angle400.Text = "305";
+                model.SelectedIndex = CONFIG.Command.AVL09;
+                TextBox count = Forms.Get<TextBox>(f, "txt_220_Number");
+                count.Text = "5";
+                Assert.True(f.VerificationEnter());
+                count.Text = "00";
+                Assert.False(f.VerificationEnter());
             }
         }
     }
