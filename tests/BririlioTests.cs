@@ -64,7 +64,7 @@ namespace Tests
             {
                 Forms.Call(f, "frmMain_Load", f, System.EventArgs.Empty);
                 Assert.Equal("9600", Forms.Get<ToolStripComboBox>(f, "TSCB_Baud").Text);
-                Assert.EndsWith(" " + Application.ProductVersion, f.Text);
+                Assert.EndsWith(" 1.0.0", f.Text);
                 Assert.False(Forms.Get<ToolStripProgressBar>(f, "TSPB_Bar").Visible);
             }
         }

@@ -217,5 +217,14 @@ namespace Tests
                 Assert.False(f.VerificationEnter());
             }
         }
+
+        [Fact]
+        public void ExitClosesTheForm()
+        {
+            ConfigForm f = NewForm();
+            f.Show();
+            Forms.Call(f, "tsbtn_Exit_Click", f, EventArgs.Empty);
+            Assert.True(f.IsDisposed || !f.Visible);
+        }
     }
 }

@@ -464,6 +464,7 @@ namespace CONFIG
             // 
             this.tscmb_Command.Name = "tscmb_Command";
             this.tscmb_Command.Size = new System.Drawing.Size(150, 25);
+            this.tscmb_Command.TextBox.MinimumSize = new System.Drawing.Size(150, 0);
             // 
             // tsbtn_Command_Send
             // 

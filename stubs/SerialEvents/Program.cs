@@ -1,7 +1,8 @@
 // Stand-in for the serial driver's receive notification: Mono on Linux never raises
-// SerialPort.DataReceived. This launcher loads a program's assembly, raises DataReceived on the
-// UI thread for every open public static SerialPort of the program that has bytes waiting, and
-// runs the program's entry point on the same thread. Run it from the program's own folder:
+// SerialPort.DataReceived. This launcher runs a program in an application domain of its own (so
+// the program stays the entry assembly), raises DataReceived on the UI thread for every open
+// public static SerialPort of the program that has bytes waiting, and runs the program's entry
+// point on the same thread. Run it from the program's own folder:
 //   mono SerialEvents.exe CONFIG.exe
 using System;
 using System.IO;
@@ -14,16 +15,25 @@ namespace SerialEvents
     static class Program
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        static Timer timer;
 
         [STAThread]
         static void Main(string[] args)
         {
-            Assembly program = Assembly.LoadFrom(Path.GetFullPath(args[0]));
-            Timer timer = new Timer();
+            string path = Path.GetFullPath(args[0]);
+            AppDomain domain = AppDomain.CreateDomain(Path.GetFileNameWithoutExtension(path), null, Path.GetDirectoryName(path), null, false);
+            domain.SetData("program", path);
+            domain.DoCallBack(StartTimer);
+            domain.ExecuteAssembly(path);
+        }
+
+        static void StartTimer()
+        {
+            Assembly program = Assembly.LoadFrom((string)AppDomain.CurrentDomain.GetData("program"));
+            timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate { Raise(program); };
             timer.Start();
-            program.EntryPoint.Invoke(null, program.EntryPoint.GetParameters().Length == 0 ? null : new object[] { new string[0] });
         }
 
         static void Raise(Assembly program)
