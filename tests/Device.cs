@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -60,19 +59,14 @@ namespace Tests
         }
 
         // What stubs/SerialEvents does for the running program: raises DataReceived on this thread
-        // while bytes wait, and pumps the form's messages, until done() or the time runs out.
+        // (through the launcher's own Raise) while bytes wait, and pumps the form's messages, until done() or the time runs out.
         public static bool Pump(SerialPort port, Func<bool> done, int seconds)
         {
-            const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-            MethodInfo raise = typeof(SerialPort).GetMethod("OnDataReceived", Any, null, new Type[] { typeof(SerialDataReceivedEventArgs) }, null);
             DateTime end = DateTime.Now.AddSeconds(seconds);
             while (!done())
             {
                 if (DateTime.Now > end) return false;
-                if (port.IsOpen && port.BytesToRead > 0)
-                {
-                    raise.Invoke(port, new object[] { Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), Any, null, new object[] { SerialData.Chars }, null) });
-                }
+                SerialEvents.Program.Raise(port);
                 Application.DoEvents();
                 Thread.Sleep(20);
             }

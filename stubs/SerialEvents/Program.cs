@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace SerialEvents
 {
-    static class Program
+    public static class Program
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
         static Timer timer;
@@ -42,13 +42,21 @@ namespace SerialEvents
             {
                 foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Static))
                 {
-                    SerialPort port = field.FieldType == typeof(SerialPort) ? (SerialPort)field.GetValue(null) : null;
-                    if (port != null && port.IsOpen && port.BytesToRead > 0)
+                    if (field.FieldType == typeof(SerialPort))
                     {
-                        object e = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), Any, null, new object[] { SerialData.Chars }, null);
-                        typeof(SerialPort).GetMethod("OnDataReceived", Any, null, new Type[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(port, new object[] { e });
+                        Raise((SerialPort)field.GetValue(null));
                     }
                 }
+            }
+        }
+
+        // Raises DataReceived on this thread when the port is open and has bytes waiting.
+        public static void Raise(SerialPort port)
+        {
+            if (port != null && port.IsOpen && port.BytesToRead > 0)
+            {
+                object e = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), Any, null, new object[] { SerialData.Chars }, null);
+                typeof(SerialPort).GetMethod("OnDataReceived", Any, null, new Type[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(port, new object[] { e });
             }
         }
     }
