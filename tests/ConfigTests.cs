@@ -182,7 +182,7 @@ namespace Tests
             {
                 ToolStripComboBox com = Forms.Get<ToolStripComboBox>(f, "tscmb_COM");
                 com.Items.Add("stale");
-                Forms.Call(f, "tscmb_COM_Click", f, EventArgs.Empty);
+                Forms.Call(com.ComboBox, "OnClick", EventArgs.Empty);
                 Assert.DoesNotContain("stale", com.Items.Cast<object>());
                 Assert.Equal(System.IO.Ports.SerialPort.GetPortNames().Length, com.Items.Count);
             }
@@ -213,7 +213,7 @@ namespace Tests
                 TextBox count = Forms.Get<TextBox>(f, "txt_220_Number");
                 count.Text = "5";
                 Assert.True(f.VerificationEnter());
-                count.Text = "00";
+                count.Text = "41";
                 Assert.False(f.VerificationEnter());
             }
         }

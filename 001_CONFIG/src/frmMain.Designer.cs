@@ -367,7 +367,7 @@ namespace CONFIG
             // 
             this.tscmb_COM.Name = "tscmb_COM";
             this.tscmb_COM.Size = new System.Drawing.Size(121, 25);
-            this.tscmb_COM.Click += new System.EventHandler(this.tscmb_COM_Click);
+            this.tscmb_COM.ComboBox.Click += new System.EventHandler(this.tscmb_COM_Click);
             // 
             // tslbl_Baud
             // 
@@ -3478,7 +3478,7 @@ namespace CONFIG
         {
             if (_CURRENTMODEL == 6)
             {
-                if (!string.IsNullOrEmpty(txt_220_Number.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_220_Number.Text, @"^([1-9]|[1-3][0-9]|40)$"))
+                if (!string.IsNullOrEmpty(txt_220_Number.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_220_Number.Text, @"^([0-3]?[0-9]|40)$"))
                 {
                     return V_Text_Error(txt_220_Number, " The number of Tag one times to send Error");
                 }

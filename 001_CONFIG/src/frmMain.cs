@@ -15,6 +15,9 @@ namespace CONFIG
 
         private string _commondstring = "";
         private DataAnalyse _dataAnalyse;
+        /// <summary>
+        /// Filled only by validators that pass; skipped model-gated fields keep earlier values.
+        /// </summary>
         private DataResult _dataResult;
         private bool _ISCOMOK;
         private int _WRITECOM;
