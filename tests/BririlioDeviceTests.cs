@@ -12,7 +12,7 @@ namespace Tests
 {
     public class BririlioDeviceTests
     {
-        static byte[] Image()
+        internal static byte[] Image()
         {
             byte[] image = new byte[4096];
             Encoding.ASCII.GetBytes("123456").CopyTo(image, TableSet.TS_UP_Password_ADDR);

@@ -29,13 +29,8 @@ namespace Tests
         [Fact]
         public void BinFileRoundTrip()
         {
-            byte[] image = new byte[4096];
-            Encoding.ASCII.GetBytes("123456\0").CopyTo(image, TableSet.TS_UP_Password_ADDR);
-            image[TableSet.TS_SMS_Intervals_L_ADDR] = 0x97;
-            image[TableSet.TS_SMS_Intervals_H_ADDR] = 0x01;
-            Encoding.ASCII.GetBytes("13800138000").CopyTo(image, TableSet.TS_SOS_CallNumber_ADDR);
             string file = Path.GetTempFileName();
-            File.WriteAllBytes(file, image);
+            File.WriteAllBytes(file, BririlioDeviceTests.Image());
 
             using (frmMain f = NewForm())
             {

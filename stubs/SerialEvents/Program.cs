@@ -5,6 +5,7 @@
 // point on the same thread. Run it from the program's own folder:
 //   mono SerialEvents.exe CONFIG.exe
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
 using System.Reflection;
@@ -30,24 +31,27 @@ namespace SerialEvents
         static void StartTimer()
         {
             Assembly program = Assembly.LoadFrom((string)AppDomain.CurrentDomain.GetData("program"));
-            timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += delegate { Raise(program); };
-            timer.Start();
-        }
-
-        static void Raise(Assembly program)
-        {
+            List<FieldInfo> ports = new List<FieldInfo>();
             foreach (Type type in program.GetTypes())
             {
                 foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Static))
                 {
                     if (field.FieldType == typeof(SerialPort))
                     {
-                        Raise((SerialPort)field.GetValue(null));
+                        ports.Add(field);
                     }
                 }
             }
+            timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (FieldInfo field in ports)
+                {
+                    Raise((SerialPort)field.GetValue(null));
+                }
+            };
+            timer.Start();
         }
 
         // Raises DataReceived on this thread when the port is open and has bytes waiting.
