@@ -54,6 +54,16 @@ namespace Tests
                 Assert.True(Forms.Get<ToolStripButton>(f, "tsbtn_Device_Read").Available);
                 Assert.False(Forms.Get<ToolStripComboBox>(f, "tscmb_COM").Enabled);
                 Assert.Contains("Serial port is opened", f.rtxt_COM.Text);
+
+                // The serial event thread hands the reply on without waiting for the UI thread,
+                // which may be waiting in Close for that thread.
+                ConfigForm._SPORT.WriteLine("FFF");
+                for (int i = 0; i < 50 && ConfigForm._SPORT.BytesToRead == 0; i++) System.Threading.Thread.Sleep(100);
+                System.Threading.Thread events = new System.Threading.Thread(() => SerialEvents.Program.Raise(ConfigForm._SPORT));
+                events.Start();
+                Assert.True(events.Join(5000));
+                Assert.True(Device.Pump(ConfigForm._SPORT, () => f.rtxt_COM.Text.Contains("OUT GPS"), 5));
+
                 Forms.Call(f, "tsbtn_Run_Click", f, EventArgs.Empty);
                 Assert.False(ConfigForm._SPORT.IsOpen);
                 Assert.False(Forms.Get<ToolStripButton>(f, "tsbtn_Device_Read").Available);
@@ -142,6 +152,11 @@ namespace Tests
                 Assert.True(Device.Pump(ConfigForm._SPORT, () => f.rtxt_COM.Text.Contains("LOAD DEFAULT"), 10));
                 Assert.Equal(new[] { "FFF", "*000000,999#", "FFF", "#DO" }, device.Received);
                 Assert.Contains("CMD OK", f.rtxt_COM.Text);
+
+                // With the port closed, Initial sends nothing and throws nothing.
+                Forms.Call(f, "tsbtn_Run_Click", f, EventArgs.Empty);
+                Forms.Call(f, "tsbtn_Initial_Click", f, EventArgs.Empty);
+                Assert.Equal(4, device.Received.Length);
                 Close(f);
             }
         }

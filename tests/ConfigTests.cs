@@ -1,8 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using CONFIG.COM;
 using Xunit;
 using ConfigForm = CONFIG.frmMain;
@@ -106,34 +107,57 @@ namespace Tests
         public void XmlSaveThenLoadGivesValuesBack()
         {
             string file = Path.GetTempFileName();
+            List<Form> dialogs = new List<Form>();
             using (ConfigForm f = NewForm())
             {
+                f.Show();
                 AsIfOpen(f);
                 FillBasic(f);
                 Forms.Get<RadioButton>(f, "rbtn_GPRS_UDP").Checked = true;
-                Assert.True(f.VerificationEnter());
-                using (StreamWriter w = new StreamWriter(file))
+                using (Device.AnswerDialogs(file, dialogs))
                 {
-                    new XmlSerializer(typeof(DataResult)).Serialize(w, Forms.Get<DataResult>(f, "_dataResult"));
+                    Forms.Call(f, "tsbtn_File_Write_Click", f, EventArgs.Empty);
                 }
             }
             using (ConfigForm f = NewForm())
             {
                 f.Show();
                 AsIfOpen(f);
-                using (FileStream r = File.OpenRead(file))
+                using (Device.AnswerDialogs(file, dialogs))
                 {
-                    Forms.Set(f, "_dataResult", new XmlSerializer(typeof(DataResult)).Deserialize(r));
+                    Forms.Call(f, "tsbtn_File_Read_Click", f, EventArgs.Empty);
                 }
-                Forms.Call(f, "SetControlsValue");
                 Assert.Equal("internet", Forms.Get<TextBox>(f, "txt_APN_APN").Text);
                 Assert.Equal("10.1.2.3", Forms.Get<TextBox>(f, "txt_IPPort_IPDNS").Text);
                 Assert.Equal("8080", Forms.Get<TextBox>(f, "txt_IPPort_Port").Text);
                 Assert.Equal("999", Forms.Get<TextBox>(f, "txt_GPRS_Times").Text);
                 Assert.Equal("13800138000", Forms.Get<TextBox>(f, "txt_SOS_CallNumber").Text);
                 Assert.True(Forms.Get<RadioButton>(f, "rbtn_GPRS_UDP").Checked);
+
+                // A file that is no saved configuration gets a message, not an exception.
+                File.WriteAllText(file, "<Other/>");
+                dialogs.Clear();
+                using (Device.AnswerDialogs(file, dialogs))
+                {
+                    Forms.Call(f, "tsbtn_File_Read_Click", f, EventArgs.Empty);
+                }
+                Assert.Equal(2, dialogs.Count);
             }
             File.Delete(file);
+        }
+
+        [Fact]
+        public void AnalyserStartedAgainAfterStopHandsOnLines()
+        {
+            List<string> lines = new List<string>();
+            DataAnalyse analyser = new DataAnalyse(l => { lock (lines) lines.Add(l); });
+            analyser.Start(true);
+            analyser.Stop();
+            analyser.Start(true);
+            analyser.AddData("CMD OK\r\n");
+            for (int i = 0; i < 50 && lines.Count == 0; i++) Thread.Sleep(100);
+            analyser.Stop();
+            Assert.Equal(new[] { "CMD OK\r\n" }, lines);
         }
 
         [Fact]
@@ -225,6 +249,8 @@ namespace Tests
             f.Show();
             Forms.Call(f, "tsbtn_Exit_Click", f, EventArgs.Empty);
             Assert.True(f.IsDisposed || !f.Visible);
+            // Takes the quit that Exit posts, which would end the next test's first dialog.
+            Application.DoEvents();
         }
     }
 }

@@ -89,5 +89,23 @@ namespace Tests
             t.Start();
             return t;
         }
+
+        // Answers a file dialog with this file and accepts each message box after it, once each.
+        public static System.Windows.Forms.Timer AnswerDialogs(string file, List<Form> seen)
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
+            t.Interval = 200;
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !seen.Contains(f)).ToArray())
+                {
+                    seen.Add(f);
+                    if (f.ActiveControl is ComboBox) f.ActiveControl.Text = file;
+                    f.BeginInvoke(new MethodInvoker(((Button)f.AcceptButton).PerformClick));
+                }
+            };
+            t.Start();
+            return t;
+        }
     }
 }

@@ -499,9 +499,7 @@ namespace CONFIG
                 rbtn_201_Camera2.Visible = true;
                 rbtn_201_Camera1Camera2.Visible = true;
                 rbtn_201_Input4.Visible = false;
-                // The label of rbtn_201_Input3 is changed here but never set back in the else
-                // branch. After model 6 has been selected once, it keeps this text for the other
-                // models.
+                // The else branch sets the label of rbtn_201_Input3 back for the other models.
                 rbtn_201_Input3.Text = "Input 1 and Input 2";
             }
             else
@@ -512,7 +510,7 @@ namespace CONFIG
                 // Input 4 is offered on every model except 6, where the Input3 option stands for
                 // inputs 1 and 2 together.
                 rbtn_201_Input4.Visible = true;
-            
+                rbtn_201_Input3.Text = "Input 3";
             }
 
         }

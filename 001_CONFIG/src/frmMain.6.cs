@@ -1156,7 +1156,7 @@ namespace CONFIG
             // The address must be either a dotted host name ending in a 2 to 6 letter label, or
             // four dotted groups of digits. The value is rejected only when it matches neither
             // form.
-            if (!Regex.IsMatch(this.txt_IPPort_IPDNS.Text, "^([a-zA-Z0-9]([a-zA-Z0-9\\-]{0,61}[a-zA-Z0-9])?\\.)+[a-zA-Z]{2,6}$")&&!Regex.IsMatch(this.txt_IPPort_IPDNS.Text, "^(2[0-5]{2}|2[0-4][0-9]|1?[0-9]{1,2}).(2[0-5]{2}|2[0-4][0-9]|1?[0-9]{1,2}).(2[0-5]{2}|2[0-4][0-9]|1?[0-9]{1,2}).(2[0-5]{2}|2[0-4][0-9]|1?[0-9]{1,2})$")  )
+            if (!Regex.IsMatch(this.txt_IPPort_IPDNS.Text, "^([a-zA-Z0-9]([a-zA-Z0-9\\-]{0,61}[a-zA-Z0-9])?\\.)+[a-zA-Z]{2,6}$")&&!Regex.IsMatch(this.txt_IPPort_IPDNS.Text, "^(2[0-5]{2}|2[0-4][0-9]|1?[0-9]{1,2})\\.(2[0-5]{2}|2[0-4][0-9]|1?[0-9]{1,2})\\.(2[0-5]{2}|2[0-4][0-9]|1?[0-9]{1,2})\\.(2[0-5]{2}|2[0-4][0-9]|1?[0-9]{1,2})$")  )
             {
                 return V_Text_Error(this.txt_IPPort_IPDNS, "IP or domain name errors");
             }
@@ -1188,11 +1188,11 @@ namespace CONFIG
                 // the text is stored as entered.
                 if (this.chk_DNS_State.Checked)
                 {
-                    if (!Regex.IsMatch(this.txt_DNS_DNS1.Text, "((?:(?:25[0-5]|2[0-4]\\d|[01]?\\d?\\d)\\.){3}(?:25[0-5]|2[0-4]\\d|[01]?\\d?\\d))"))
+                    if (!Regex.IsMatch(this.txt_DNS_DNS1.Text, "^((?:(?:25[0-5]|2[0-4]\\d|[01]?\\d?\\d)\\.){3}(?:25[0-5]|2[0-4]\\d|[01]?\\d?\\d))$"))
                     {
                         return V_Text_Error(this.txt_DNS_DNS1, "DNS1 Error");
                     }
-                    if (!Regex.IsMatch(this.txt_DNS_DNS2.Text, "((?:(?:25[0-5]|2[0-4]\\d|[01]?\\d?\\d)\\.){3}(?:25[0-5]|2[0-4]\\d|[01]?\\d?\\d))"))
+                    if (!Regex.IsMatch(this.txt_DNS_DNS2.Text, "^((?:(?:25[0-5]|2[0-4]\\d|[01]?\\d?\\d)\\.){3}(?:25[0-5]|2[0-4]\\d|[01]?\\d?\\d))$"))
                     {
                         return V_Text_Error(this.txt_DNS_DNS2, "DNS2 Error");
                     }

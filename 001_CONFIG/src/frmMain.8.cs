@@ -189,9 +189,12 @@ namespace CONFIG
 		}
 		private void tsbtn_Initial_Click(object sender, EventArgs e)
 		{
-			frmMain._SPORT.WriteLine("FFF");
-			Thread.Sleep(10);
-			frmMain._SPORT.WriteLine("#DO");
+			if (frmMain._SPORT.IsOpen)
+			{
+				frmMain._SPORT.WriteLine("FFF");
+				Thread.Sleep(10);
+				frmMain._SPORT.WriteLine("#DO");
+			}
 		}
 		private void tsbtn_File_Write_Click(object sender, EventArgs e)
 		{
@@ -222,10 +225,18 @@ namespace CONFIG
 			if (openFileDialog.ShowDialog() == DialogResult.OK && openFileDialog.FileName != "")
 			{
 				XmlSerializer xmlSerializer = new XmlSerializer(typeof(CONFIG.COM.DataResult));
-				using (FileStream filestream = new FileStream(openFileDialog.FileName, FileMode.OpenOrCreate))
-				using (XmlReader xmlReader = XmlReader.Create(filestream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }))
+				try
 				{
-					this._dataResult = (CONFIG.COM.DataResult)xmlSerializer.Deserialize(xmlReader);
+					using (FileStream filestream = new FileStream(openFileDialog.FileName, FileMode.OpenOrCreate))
+					using (XmlReader xmlReader = XmlReader.Create(filestream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }))
+					{
+						this._dataResult = (CONFIG.COM.DataResult)xmlSerializer.Deserialize(xmlReader);
+					}
+				}
+				catch (InvalidOperationException)
+				{
+					MessageBox.Show("The file is not a saved configuration!");
+					return;
 				}
 				// Controls are only refreshed after deserialization succeeds.
 				this.SetControlsValue();

@@ -3086,7 +3086,7 @@ namespace CONFIG
         {
             if (!(string.IsNullOrEmpty(txt_001_Password.Text)))
             {
-                if (!System.Text.RegularExpressions.Regex.IsMatch(txt_001_Password.Text, @"\d{6,}"))
+                if (!System.Text.RegularExpressions.Regex.IsMatch(txt_001_Password.Text, @"^\d{6}$"))
                 {
                     return V_Text_Error(txt_001_Password, Properties.Resources.v_error_001_password);
                 }

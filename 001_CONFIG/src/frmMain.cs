@@ -358,9 +358,9 @@ namespace CONFIG
                 // Nothing is echoed or analysed when the buffer is empty.
                 if (msg != "")
                 {
-                    // Invoke waits for the UI thread, so text shows in the log box in the same
-                    // order it is given to the analyser.
-                    rtxt_COM.Invoke (new MethodInvoker(() => { rtxt_COM.AppendText(msg); }));
+                    // BeginInvoke queues the text for the UI thread in arrival order without
+                    // waiting for it, so closing the port on the UI thread cannot deadlock here.
+                    rtxt_COM.BeginInvoke(new MethodInvoker(() => { rtxt_COM.AppendText(msg); }));
                     _dataAnalyse.AddData(msg);
                 }
             }

@@ -146,7 +146,8 @@ namespace CONFIG.COM
         {
             if (m_thread != null)
             {
-                m_thread.Abort();
+                // The running thread carries on; it ends only once Active is cleared.
+                this.Active = true;
                 return;
             }
             this.Active = true;
