@@ -11,6 +11,7 @@ command it receives and answers the way the two programs expect of a tracker:
   #D5<code>     -> the reply lines stored for the code in the settings file, then CMD OK
   *pwd,NNN,...# -> OK04 (bririlio, NNN 001..005) or CMD OK
   anything else -> ERROR
+--no-reply CMD leaves the first such command unanswered, as a device whose reply is lost.
 """
 import argparse
 import os
@@ -113,6 +114,7 @@ def main():
     parser.add_argument("--image", help="4096-byte memory image file (zero-filled when new)")
     parser.add_argument("--settings", help="text file of '<code> <label>:<value>' reply lines")
     parser.add_argument("--model", choices=("config", "bririlio"), default="config")
+    parser.add_argument("--no-reply", help="a command whose first reply is lost, e.g. &RER,02#")
     args = parser.parse_args()
     device = Device(args)
 
@@ -134,6 +136,8 @@ def main():
             for cmd in cmds:
                 print("<- " + cmd, flush=True)
                 reply = device.answer(cmd)
+                if cmd == args.no_reply:
+                    args.no_reply, reply = None, b""
                 if reply:
                     os.write(master, reply)
     except KeyboardInterrupt:

@@ -23,6 +23,15 @@ namespace Tests
             return image;
         }
 
+        // Values that pass CheckText where the image holds zeros.
+        internal static void FillValid(frmMain f)
+        {
+            string[,] valid = { { "txt_LPA_LowPower", "3.8" }, { "txt_LPA_AotuShutDown", "3.5" }, { "txt_OSA_AlarmSpeed", "100" },
+                { "txt_OSA_Count", "10" }, { "txt_OSA_Interval", "60" }, { "txt_GEO_Interval", "60" }, { "txt_IPP_Port", "8080" },
+                { "txt_HI_Interval", "10" }, { "txt_WT_Time", "10" }, { "txt_ST_Time", "300" } };
+            for (int i = 0; i < valid.GetLength(0); i++) Forms.Get<TextBox>(f, valid[i, 0]).Text = valid[i, 1];
+        }
+
         static frmMain Open(Device device)
         {
             frmMain f = new frmMain();
@@ -47,6 +56,16 @@ namespace Tests
                 Assert.Equal(1, Forms.Get<ToolStripButton>(f, "TSB_OpenStop").Tag);
                 Assert.Equal("Close", Forms.Get<ToolStripButton>(f, "TSB_OpenStop").ToolTipText);
                 Assert.False(Forms.Get<ToolStripComboBox>(f, "TSCB_COM").Enabled);
+
+                // The serial event thread hands the reply on without waiting for the UI thread.
+                f.Show();
+                frmMain._SPort.Write("FFF");
+                for (int i = 0; i < 50 && frmMain._SPort.BytesToRead == 0; i++) System.Threading.Thread.Sleep(100);
+                System.Threading.Thread events = new System.Threading.Thread(() => SerialEvents.Program.Raise(frmMain._SPort));
+                events.Start();
+                Assert.True(events.Join(5000));
+                Assert.True(Device.Pump(frmMain._SPort, () => Log(f).Contains("OUT GPS"), 5));
+
                 Forms.Call(f, "OpenPort", (object)null);
                 Assert.False(frmMain._SPort.IsOpen);
                 Assert.True(Forms.Get<ToolStripComboBox>(f, "TSCB_Baud").Enabled);
@@ -54,13 +73,14 @@ namespace Tests
         }
 
         [Fact]
-        public void ReadDeviceIgnoresLeftoverTempFile()
+        public void ReadDeviceIgnoresLeftoverTempFileAndLostPacket()
         {
             string file = Path.GetTempFileName();
             File.WriteAllBytes(file, Image());
             string save = Application.StartupPath + "/save.bin";
             File.WriteAllText(Application.StartupPath + "/CSTEMP.txt", new string('F', 512));
-            using (Device device = new Device("bririlio", "--image", file))
+            // The first reply to packet 2 is lost: that read fails and the next one succeeds.
+            using (Device device = new Device("bririlio", "--image", file, "--no-reply", "&RER,02#"))
             using (frmMain f = Open(device))
             {
                 Forms.Call(f, "TSB_ReadDevice_Click", f, EventArgs.Empty);
@@ -69,6 +89,8 @@ namespace Tests
                 Assert.Contains("READ OK!", Log(f));
                 Assert.Equal(Image(), File.ReadAllBytes(save));
                 Assert.Equal("&END#", device.Received.Last());
+                Assert.Equal(2, device.Received.Count(c => c == "&RER,02#"));
+                Assert.False(File.Exists(Application.StartupPath + "/CSTEMP.txt"));
             }
             File.Delete(file);
         }
@@ -83,10 +105,7 @@ namespace Tests
             {
                 Forms.Call(f, "ReadBinaryTOType", new BRIRILIO.Operation.FileAccessBinary(file));
                 Forms.Call(f, "GetTypeTOInterface");
-                string[,] valid = { { "txt_LPA_LowPower", "3.8" }, { "txt_LPA_AotuShutDown", "3.5" }, { "txt_OSA_AlarmSpeed", "100" },
-                    { "txt_OSA_Count", "10" }, { "txt_OSA_Interval", "60" }, { "txt_GEO_Interval", "60" }, { "txt_IPP_Port", "8080" },
-                    { "txt_HI_Interval", "10" }, { "txt_WT_Time", "10" }, { "txt_ST_Time", "300" } };
-                for (int i = 0; i < valid.GetLength(0); i++) Forms.Get<TextBox>(f, valid[i, 0]).Text = valid[i, 1];
+                FillValid(f);
                 Forms.Get<CheckBox>(f, "chk_SOS_Enable_p").Checked = true;
                 List<Form> dialogs = new List<Form>();
                 using (Device.CloseDialogs(dialogs))

@@ -337,7 +337,7 @@ namespace BRIRILIO
             fab.WriteString(TableSet.TS_IPP_IPDN_ADDR, TableSet.TS_IPP_IPDN_LEN, m_type.M_IPP_IPDN);
             fab.WriteString(TableSet.TS_IPP_Port_ADDR, TableSet.TS_IPP_Port_LEN, m_type.M_IPP_Port);
             fab.WriteBit(TableSet.TS_GPRS_State_ADDR,m_type.M_GPRS_State);
-            // KA_Interval goes into a single byte, while Chk_017 accepts values up to 999.
+            // KA_Interval goes into a single byte, so Chk_017 accepts values up to 255.
             fab.WriteByte(TableSet.TS_KA_Interval_ADDR,m_type.M_KA_Interval);
             fab.WriteLH(TableSet.TS_IGPRS_Interval_L_ADDR,TableSet.TS_IGPRS_Interval_H_ADDR,m_type.M_IGPRS_Interval);
             fab.WriteLH(TableSet.TS_IGPRS_Times_L_ADDR,TableSet.TS_IGPRS_Times_H_ADDR,m_type.M_IGPRS_Times);
@@ -583,12 +583,12 @@ namespace BRIRILIO
         }
 
         /// <summary>
-        /// IsMatch is not anchored, so any text that contains six consecutive digits passes.
+        /// The password passes only as exactly six digits.
         /// </summary>
         private bool Chk_001()
         {
             bool result = true;
-            if (!System.Text.RegularExpressions.Regex.IsMatch(txt_UP_Password.Text, @"\d{6}"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(txt_UP_Password.Text, @"^\d{6}$"))
             {
                 epProvider.SetError(txt_UP_Password, "The password must be 6 digits");
                 txt_UP_Password.Focus();
@@ -601,9 +601,8 @@ namespace BRIRILIO
         private bool Chk_002()
         {
             bool result = true;
-            // This pattern is unanchored, so it passes as long as the text contains a digit
-            // somewhere.
-            if (!System.Text.RegularExpressions.Regex.IsMatch(txt_SMS_Intervals.Text, @"0|[1-9]\d?|[0-9]\d{2}"))
+            // The anchored pattern passes only whole numbers from 0 to 999.
+            if (!System.Text.RegularExpressions.Regex.IsMatch(txt_SMS_Intervals.Text, @"^(0|[1-9]\d?|[0-9]\d{2})$"))
             {
                 epProvider.SetError(txt_SMS_Intervals, "Value must be between 0 and 999");
                 txt_SMS_Intervals.Focus();
@@ -611,7 +610,7 @@ namespace BRIRILIO
                 result = false;
             }
 
-            if (!System.Text.RegularExpressions.Regex.IsMatch(txt_SMS_Times.Text, @"0|[1-9]\d?|[0-9]\d{2}"))
+            if (!System.Text.RegularExpressions.Regex.IsMatch(txt_SMS_Times.Text, @"^(0|[1-9]\d?|[0-9]\d{2})$"))
             {
                 epProvider.SetError(txt_SMS_Times, "Value must be between 0 and 999");
                 txt_SMS_Times.Focus();
@@ -705,9 +704,9 @@ namespace BRIRILIO
             }
             double d2 = double.Parse(txt_OSA_Count.Text);
             // The count is written to one byte in SaveTypeTOBinary.
-            if (d2 < 1 || d2 > 999)
+            if (d2 < 1 || d2 > 255)
             {
-                epProvider.SetError(txt_OSA_Count, "Value must be between 1 and 999");
+                epProvider.SetError(txt_OSA_Count, "Value must be between 1 and 255");
                 txt_OSA_Count.Focus();
                 txt_OSA_Count.SelectAll();
                 result = false;
@@ -785,7 +784,7 @@ namespace BRIRILIO
         }
 
         /// <summary>
-        /// KA_Interval accepts 0 to 999, and 0 is allowed.
+        /// KA_Interval accepts 0 to 255, the range of its one byte, and 0 is allowed.
         /// </summary>
         private bool Chk_017()
         {
@@ -798,9 +797,9 @@ namespace BRIRILIO
                 return false;
             }
             double d = double.Parse(txt_KA_Interval.Text);
-            if (d < 0 || d > 999)
+            if (d < 0 || d > 255)
             {
-                epProvider.SetError(txt_KA_Interval, "Value must be between 0 and 999");
+                epProvider.SetError(txt_KA_Interval, "Value must be between 0 and 255");
                 txt_KA_Interval.Focus();
                 txt_KA_Interval.SelectAll();
                 result = false;

@@ -329,16 +329,17 @@ namespace BRIRILIO
         #endregion 
     #region 输出结果
         /// <summary>
-        /// Calls from a non-UI thread are re-posted through Invoke, because the text box may only
-        /// be changed on the thread that created it.
+        /// Calls from a non-UI thread are re-posted through BeginInvoke, because the text box may
+        /// only be changed on the thread that created it. The serial event thread does not wait
+        /// for the UI thread, which may be waiting in SerialPort.Close for that thread.
         /// </summary>
         public void SettxtSport(string text)
         {
             if (this.txtSport.InvokeRequired)
             {
-                SetProgressBar(10);
+                this.BeginInvoke(new Action<int>(SetProgressBar), new object[] { 10 });
                 SetTextCallback d = new SetTextCallback(SettxtSport);
-                this.Invoke(d, new object[] { text });
+                this.BeginInvoke(d, new object[] { text });
             }
             else
             {

@@ -900,7 +900,7 @@ namespace BRIRILIO
             this.msg_OSA_Count.Name = "msg_OSA_Count";
             this.msg_OSA_Count.Size = new System.Drawing.Size(47, 12);
             this.msg_OSA_Count.TabIndex = 88;
-            this.msg_OSA_Count.Text = "[1,999]";
+            this.msg_OSA_Count.Text = "[1,255]";
             // 
             // msg_OSA_AlarmSpeed
             // 
@@ -1657,7 +1657,7 @@ namespace BRIRILIO
             this.msg_KA_Interval.Name = "msg_KA_Interval";
             this.msg_KA_Interval.Size = new System.Drawing.Size(47, 12);
             this.msg_KA_Interval.TabIndex = 111;
-            this.msg_KA_Interval.Text = "[0,999]";
+            this.msg_KA_Interval.Text = "[0,255]";
             // 
             // txt_KA_Interval
             // 

@@ -492,10 +492,10 @@ namespace BRIRILIO
                     if (SFD_SaveBin.ShowDialog() == DialogResult.OK && SFD_SaveBin.FileName != "")
                     {
                         Program.frmmain.SetProgressBar(50);
-                        // OpenOrCreate does not truncate. If the existing file is longer than
-                        // appbyte, its old trailing bytes remain.
+                        // Create truncates an existing file, so no bytes of a longer old file
+                        // remain after appbyte.
                         using (System.IO.FileStream fs = new System.IO.FileStream(SFD_SaveBin.FileName,
-                            System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite))
+                            System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite))
                         {
                             System.IO.BinaryWriter bw = new System.IO.BinaryWriter(fs);
                             // The raw image from the last device read or file load is written

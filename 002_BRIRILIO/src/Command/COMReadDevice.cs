@@ -92,7 +92,10 @@ namespace BRIRILIO.Command
                 // Waits 1100 ms so the whole packet-count reply is buffered. Read then returns
                 // only what has arrived, up to 4096 bytes.
                 Thread.Sleep(1100);
-                _sport.Read(_tbt, 0, DBSIZE);
+                if (_sport.BytesToRead > 0)
+                {
+                    _sport.Read(_tbt, 0, DBSIZE);
+                }
                 string _stbt = Encoding.ASCII.GetString(_tbt);
                 Program.frmmain.SettxtSport(_stbt + "\r\n");
                 //读出来有多少个数据包
@@ -119,8 +122,9 @@ namespace BRIRILIO.Command
                         //读每一条的数据
                         if (!ReadUnitData(_sf))
                         {
-                            // Stops at the first packet whose CRC fails. No retry is made, and
-                            // SendReadOver is not called on this path.
+                            // Stops at the first packet that fails. SendReadOver ends the session
+                            // and deletes the packets already saved, so the caller can read again.
+                            SendReadOver();
                             return null;
                         }
                     }
@@ -181,13 +185,21 @@ namespace BRIRILIO.Command
             Thread.Sleep(1100);
             Program.frmmain.SettxtSport(_sr + "\r\n");
             byte[] _tbt = new byte[DBSIZE];
-            _sport.Read(_tbt, 0, DBSIZE);
+            if (_sport.BytesToRead > 0)
+            {
+                _sport.Read(_tbt, 0, DBSIZE);
+            }
             // The raw bytes are converted to hex text so that the header, data and CRC can be
             // found by character offsets.
             string _stbt = BRIRILIO.Common.HexConvert.ToHexString(_tbt);
             Program.frmmain.SetProgressBar(2);
             //读包头 
             int _startaddr = _stbt.IndexOf("2645");
+            // An empty, late or garbled reply without the whole packet after its header fails.
+            if (_startaddr < 0 || _startaddr + 530 > _stbt.Length)
+            {
+                return false;
+            }
             //读数据
             int _getaddr = _startaddr + 8;
             // 512 hex characters make 256 data bytes, the part that is checked and saved.

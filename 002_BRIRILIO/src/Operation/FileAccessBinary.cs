@@ -241,11 +241,11 @@ namespace BRIRILIO.Operation
         {
             FileStream stream = File.Open(fileName, FileMode.Open);
             stream.Seek(start, SeekOrigin.Begin);
-            using (BinaryWriter bw = new BinaryWriter(stream))
+            using (BinaryWriter bw = new BinaryWriter(stream, Encoding.ASCII))
             {
                 // Exactly count chars are written, e.g. "AB" with count 4 gives 41 42 00 00.
-                // BinaryWriter encodes as UTF-8, so a non-ASCII char takes more than one byte and
-                // pushes past count.
+                // ASCII, as ReadString reads it, keeps one byte a char, so a non-ASCII char is
+                // written as '?' and never pushes past count.
                 char[] carWrite = strWrite.ToCharArray();
                 ArrayList list = new ArrayList(count);
                 for (int i = 0; i < carWrite.Length && i < count; i++)
@@ -488,7 +488,7 @@ namespace BRIRILIO.Operation
                 byte[] buf = br.ReadBytes(1);
                 if (buf == null || buf.Length < 1)
                 {
-                    newBit = r;
+                    newBit = 0;
                 }
                 else
                 {
