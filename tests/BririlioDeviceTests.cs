@@ -60,10 +60,7 @@ namespace Tests
                 // The serial event thread hands the reply on without waiting for the UI thread.
                 f.Show();
                 frmMain._SPort.Write("FFF");
-                for (int i = 0; i < 50 && frmMain._SPort.BytesToRead == 0; i++) System.Threading.Thread.Sleep(100);
-                System.Threading.Thread events = new System.Threading.Thread(() => SerialEvents.Program.Raise(frmMain._SPort));
-                events.Start();
-                Assert.True(events.Join(5000));
+                Assert.True(Device.RaiseOffThread(frmMain._SPort));
                 Assert.True(Device.Pump(frmMain._SPort, () => Log(f).Contains("OUT GPS"), 5));
 
                 Forms.Call(f, "OpenPort", (object)null);
@@ -108,7 +105,7 @@ namespace Tests
                 FillValid(f);
                 Forms.Get<CheckBox>(f, "chk_SOS_Enable_p").Checked = true;
                 List<Form> dialogs = new List<Form>();
-                using (Device.CloseDialogs(dialogs))
+                using (Device.AnswerDialogs(null, dialogs))
                 {
                     Forms.Call(f, "TSB_WriteDevice_Click", f, EventArgs.Empty);
                 }
@@ -141,7 +138,7 @@ namespace Tests
             using (frmMain f = Open(device))
             {
                 List<Form> dialogs = new List<Form>();
-                using (Device.CloseDialogs(dialogs))
+                using (Device.AnswerDialogs(null, dialogs))
                 {
                     Forms.Call(f, "TSB_Initial_Click", f, EventArgs.Empty);
                 }

@@ -58,10 +58,7 @@ namespace Tests
                 // The serial event thread hands the reply on without waiting for the UI thread,
                 // which may be waiting in Close for that thread.
                 ConfigForm._SPORT.WriteLine("FFF");
-                for (int i = 0; i < 50 && ConfigForm._SPORT.BytesToRead == 0; i++) System.Threading.Thread.Sleep(100);
-                System.Threading.Thread events = new System.Threading.Thread(() => SerialEvents.Program.Raise(ConfigForm._SPORT));
-                events.Start();
-                Assert.True(events.Join(5000));
+                Assert.True(Device.RaiseOffThread(ConfigForm._SPORT));
                 Assert.True(Device.Pump(ConfigForm._SPORT, () => f.rtxt_COM.Text.Contains("OUT GPS"), 5));
 
                 Forms.Call(f, "tsbtn_Run_Click", f, EventArgs.Empty);

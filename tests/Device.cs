@@ -73,24 +73,18 @@ namespace Tests
             return true;
         }
 
-        // Closes the message boxes a handler shows, from inside their own message loop.
-        public static System.Windows.Forms.Timer CloseDialogs(List<Form> seen)
+        // Raises DataReceived on a worker thread, as the serial driver does, once the reply is
+        // waiting; false when that thread is still busy after 5 s (waiting for the UI thread).
+        public static bool RaiseOffThread(SerialPort port)
         {
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
-            t.Interval = 200;
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                {
-                    seen.Add(f);
-                    f.Close();
-                }
-            };
-            t.Start();
-            return t;
+            for (int i = 0; i < 50 && port.BytesToRead == 0; i++) Thread.Sleep(100);
+            Thread events = new Thread(() => SerialEvents.Program.Raise(port));
+            events.Start();
+            return events.Join(5000);
         }
 
-        // Answers a file dialog with this file and accepts each message box after it, once each.
+        // From inside the handler's own message loop: answers a file dialog with this file (none
+        // where no file dialog comes) and accepts each message box, once each.
         public static System.Windows.Forms.Timer AnswerDialogs(string file, List<Form> seen)
         {
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
