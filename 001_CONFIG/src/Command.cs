@@ -31,7 +31,7 @@ namespace CONFIG
 		/// <summary>
 		/// One entry per model constant in order: AVL02, AVL05, AVL08, AVL10, GT08, GT09, AVL09.
 		/// </summary>
-		public static int[] Model_BAUD = { 0, 0, 1, 0, 1, 1, 0 };
+		public static int[] Model_BAUD = { _9600, _9600, _38400, _9600, _38400, _38400, _9600 };
 
 		public static string[] Comand_Common = 
 		{

@@ -595,7 +595,7 @@ namespace CONFIG
                 this._WRITECOM = 0;
                 this._ISCOMOK = true;
                 // Models 3 and 6 skip 601 (slot 22) and go straight to 400 (slot 23).
-                if (this._CURRENTMODEL == 3 || this._CURRENTMODEL == 6)
+                if (this._CURRENTMODEL == Command.AVL10 || this._CURRENTMODEL == Command.AVL09)
                 {
                     frmMain._NUMCOMMAND = 23;
                     String command = CS_400();
@@ -627,7 +627,7 @@ namespace CONFIG
                 this._ISCOMOK = true;
                 // Model 2 skips 400 and goes to 119 (slot 24). All other models that reach this
                 // point send 400 next.
-                if (this._CURRENTMODEL == 2)
+                if (this._CURRENTMODEL == Command.AVL08)
                 {
                     frmMain._NUMCOMMAND = 24;
                     String command = CS_119();
@@ -660,7 +660,7 @@ namespace CONFIG
                 this._WRITECOM = 0;
                 this._ISCOMOK = true;
                 // Model 0 skips 119 and goes straight to 117 (slot 25).
-                if (this._CURRENTMODEL == 0)
+                if (this._CURRENTMODEL == Command.AVL02)
                 {
                     frmMain._NUMCOMMAND = 25;
                     String command = CS_117();
@@ -691,7 +691,7 @@ namespace CONFIG
                 this._WRITECOM = 0;
                 this._ISCOMOK = true;
                 // Model 4 ends its chain at 119. All other models go on to 117.
-                if (this._CURRENTMODEL == 4)
+                if (this._CURRENTMODEL == Command.GT08)
                 {
                     ReadCommandOver();
                 }
@@ -748,7 +748,7 @@ namespace CONFIG
                 this._ISCOMOK = true;
                 // Model 5 ends its chain at 120, so 113 and everything after it are never sent for
                 // that model.
-                if (this._CURRENTMODEL == 5)
+                if (this._CURRENTMODEL == Command.GT09)
                 {
                     ReadCommandOver();
                 }
@@ -810,19 +810,19 @@ namespace CONFIG
                 // The next command after 118 depends on the model. Model 0 goes to 122 (slot 30),
                 // model 2 to 123 (slot 31), and model 6 to 200 (slot 33). All other models go to
                 // 103 (slot 29).
-                if (this._CURRENTMODEL == 0)
+                if (this._CURRENTMODEL == Command.AVL02)
                 {
                     frmMain._NUMCOMMAND = 30;
                     String command = CS_122();
                     this.W_Command(command);
                 }
-                else if (this._CURRENTMODEL == 2)
+                else if (this._CURRENTMODEL == Command.AVL08)
                 {
                     frmMain._NUMCOMMAND = 31;
                     String command = CS_123();
                     this.W_Command(command);
                 }
-                else if (this._CURRENTMODEL == 6)
+                else if (this._CURRENTMODEL == Command.AVL09)
                 {
                     frmMain._NUMCOMMAND = 33;
                     String command = CS_200();
@@ -855,7 +855,7 @@ namespace CONFIG
                 this._ISCOMOK = true;
                 // Model 3 ends its chain at 103. All other models that reach this point go on to
                 // 122.
-                if (this._CURRENTMODEL == 3)
+                if (this._CURRENTMODEL == Command.AVL10)
                 {
                     ReadCommandOver();
                 }
@@ -917,7 +917,7 @@ namespace CONFIG
         {
             // Slot 32 is shared. Model 0 fills it with the 131 values (a state and a mileage). All
             // other models use the 121 values: state, interval and network.
-            if (this._CURRENTMODEL == 0)
+            if (this._CURRENTMODEL == Command.AVL02)
             {
                 _commondstring = String.Format("*{0},{1},{2},{3}#", new Object[] {
                                                                 _dataResult._001_password,
@@ -942,13 +942,13 @@ namespace CONFIG
             // The acknowledgement is handled per model to match the split in CS_121. For model 0
             // the chain always ends here. Model 1 also ends here, and the remaining models go on
             // to the picture commands starting at 200.
-            if (this._CURRENTMODEL != 0)
+            if (this._CURRENTMODEL != Command.AVL02)
             {
                 if (msg.Contains("CMDOK"))
                 {
                     this._WRITECOM = 0;
                     this._ISCOMOK = true;
-                    if (this._CURRENTMODEL == 1)
+                    if (this._CURRENTMODEL == Command.AVL05)
                     {
                         ReadCommandOver();
                     }
@@ -998,7 +998,7 @@ namespace CONFIG
         {
             // Model 6 sends an extra photograph-state field between the input number and the type.
             // All other models send four fields after the command code.
-            if (this._CURRENTMODEL == 6)
+            if (this._CURRENTMODEL == Command.AVL09)
             {
                 _commondstring = String.Format("*{0},{1},{2},{3},{4},{5}#", new Object[] {
                                                                 _dataResult._001_password,
@@ -1048,7 +1048,7 @@ namespace CONFIG
                 this._ISCOMOK = true;
                 // Model 6 continues with 203 and then 220. All other models send 300, which ends
                 // the chain.
-                if (this._CURRENTMODEL == 6)
+                if (this._CURRENTMODEL == Command.AVL09)
                 {
                     frmMain._NUMCOMMAND = 37;
                     String command = CS_203();

@@ -3230,7 +3230,7 @@ namespace CONFIG
 
         private bool V_601()
         {
-            if (_CURRENTMODEL != 3 && _CURRENTMODEL != 6)
+            if (_CURRENTMODEL != Command.AVL10 && _CURRENTMODEL != Command.AVL09)
             {
                 _dataResult._601_state = rbtn_601_Disable.Checked ? "00" : "01";
             }
@@ -3239,7 +3239,7 @@ namespace CONFIG
 
         private bool V_400()
         {
-            if (_CURRENTMODEL != 2)
+            if (_CURRENTMODEL != Command.AVL08)
             {
                 if (!string.IsNullOrEmpty(txt_400_AngleRange.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_400_AngleRange.Text, @"^([1-9]|[1-9][0-9]|[1-2][0-9]{0,2}|3[0-5][0-9]|360)$"))
                 {
@@ -3253,7 +3253,7 @@ namespace CONFIG
 
         private bool V_119()
         {
-            if (_CURRENTMODEL != 0)
+            if (_CURRENTMODEL != Command.AVL02)
             {
                 _dataResult._119_state = rbtn_119_GPRSModel.Checked ? "00" : "01";
             }
@@ -3262,7 +3262,7 @@ namespace CONFIG
 
         private bool V_117()
         {
-            if (_CURRENTMODEL != 4)
+            if (_CURRENTMODEL != Command.GT08)
             {
                 if (!string.IsNullOrEmpty(txt_117_Speed.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_117_Speed.Text, @"^([0-9]{0,3})$"))
                 {
@@ -3290,7 +3290,7 @@ namespace CONFIG
 
         private bool V_120()
         {
-            if (_CURRENTMODEL != 4)
+            if (_CURRENTMODEL != Command.GT08)
             {
                 if (!string.IsNullOrEmpty(txt_120_Acceleration.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_120_Acceleration.Text, @"^([0-9]{0,3}|1[0-9]{0,3}|2000)$"))
                 {
@@ -3309,7 +3309,7 @@ namespace CONFIG
 
         private bool V_113()
         {
-            if (_CURRENTMODEL != 4 && _CURRENTMODEL != 5)
+            if (_CURRENTMODEL != Command.GT08 && _CURRENTMODEL != Command.GT09)
             {
                 if (!string.IsNullOrEmpty(txt_113_Empty.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_113_Empty.Text, @"^([0-9]{0,3}||1[0-9]{0,3}|2000)$"))
                 {
@@ -3327,7 +3327,7 @@ namespace CONFIG
 
         private bool V_118()
         {
-            if (_CURRENTMODEL != 4 && _CURRENTMODEL != 5)
+            if (_CURRENTMODEL != Command.GT08 && _CURRENTMODEL != Command.GT09)
             {
                 _dataResult._118_SETEXTEND2a = chk_118_A.Checked ? "01" : "00";
                 _dataResult._118_SETEXTEND2b = chk_118_B.Checked ? "01" : "00";
@@ -3343,7 +3343,7 @@ namespace CONFIG
 
         private bool V_103()
         {
-            if (_CURRENTMODEL == 3 || _CURRENTMODEL == 1)
+            if (_CURRENTMODEL == Command.AVL10 || _CURRENTMODEL == Command.AVL05)
             {
                 _dataResult._103_CallNumber = txt_103_Number.Text;
                 _dataResult._103_state = rbtn_103_SendGPRS.Checked ? "00" : "01";
@@ -3353,7 +3353,7 @@ namespace CONFIG
 
         private bool V_122()
         {
-            if (_CURRENTMODEL == 0 || _CURRENTMODEL == 1)
+            if (_CURRENTMODEL == Command.AVL02 || _CURRENTMODEL == Command.AVL05)
             {
                 _dataResult._122_PINcode = txt_122_PIN.Text;
                 _dataResult._122_state = chk_122_Active.Checked ? "01" : "00";
@@ -3363,7 +3363,7 @@ namespace CONFIG
 
         private bool V_123()
         {
-            if (_CURRENTMODEL == 0 || _CURRENTMODEL == 1 || _CURRENTMODEL == 2)
+            if (_CURRENTMODEL == Command.AVL02 || _CURRENTMODEL == Command.AVL05 || _CURRENTMODEL == Command.AVL08)
             {
                 _dataResult._123_state = rbtn_123_Disable.Checked ? "00" : "01";
             }
@@ -3372,7 +3372,7 @@ namespace CONFIG
 
         private bool V_121()
         {
-            if (_CURRENTMODEL == 0 || _CURRENTMODEL == 1 || _CURRENTMODEL == 2)
+            if (_CURRENTMODEL == Command.AVL02 || _CURRENTMODEL == Command.AVL05 || _CURRENTMODEL == Command.AVL08)
             {
                 if (!string.IsNullOrEmpty(txt_121_Interval.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_121_Interval.Text, @"^([0-9]{0,3})$"))
                 {
@@ -3387,7 +3387,7 @@ namespace CONFIG
 
         private bool V_200()
         {
-            if (_CURRENTMODEL == 2 || _CURRENTMODEL == 6)
+            if (_CURRENTMODEL == Command.AVL08 || _CURRENTMODEL == Command.AVL09)
             {
                 if (!string.IsNullOrEmpty(txt_200_Interval.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_200_Interval.Text, @"^([1-9][0-9]{0,2})$"))
                 {
@@ -3405,7 +3405,7 @@ namespace CONFIG
 
         private bool V_201()
         {
-            if (_CURRENTMODEL == 2 || _CURRENTMODEL == 6)
+            if (_CURRENTMODEL == Command.AVL08 || _CURRENTMODEL == Command.AVL09)
             {
                 if (!string.IsNullOrEmpty(txt_201_Number.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_201_Number.Text, @"^([1-3])$"))
                 {
@@ -3421,7 +3421,7 @@ namespace CONFIG
 
         private bool V_202()
         {
-            if (_CURRENTMODEL == 2 || _CURRENTMODEL == 6)
+            if (_CURRENTMODEL == Command.AVL08 || _CURRENTMODEL == Command.AVL09)
             {
                 if (!string.IsNullOrEmpty(txt_202_PacketNumber.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_202_PacketNumber.Text, @"^([1-6])$"))
                 {
@@ -3434,7 +3434,7 @@ namespace CONFIG
 
         private bool V_300()
         {
-            if (_CURRENTMODEL == 2)
+            if (_CURRENTMODEL == Command.AVL08)
             {
                 if (!string.IsNullOrEmpty(txt_300_AngleRange.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_300_AngleRange.Text, @"^([1-9]|[1-9][0-9]|[1-2][0-9]{0,2}|3[0-5][0-9]|360)$"))
                 {
@@ -3448,7 +3448,7 @@ namespace CONFIG
 
         private bool V_131()
         {
-            if (_CURRENTMODEL == 0)
+            if (_CURRENTMODEL == Command.AVL02)
             {
                 _dataResult._131_Mileage = txt_131_Distance.Text;
                 _dataResult._131_state = chk_131_Active.Checked ? "01" : "00";
@@ -3458,7 +3458,7 @@ namespace CONFIG
 
         private bool V_203()
         {
-            if (_CURRENTMODEL == 6)
+            if (_CURRENTMODEL == Command.AVL09)
             {
                 if (!string.IsNullOrEmpty(txt_203_PictureInterval.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_203_PictureInterval.Text, @"^([1-9][0-9]{0,2})$"))
                 {
@@ -3476,7 +3476,7 @@ namespace CONFIG
 
         private bool V_220()
         {
-            if (_CURRENTMODEL == 6)
+            if (_CURRENTMODEL == Command.AVL09)
             {
                 if (!string.IsNullOrEmpty(txt_220_Number.Text) && !System.Text.RegularExpressions.Regex.IsMatch(txt_220_Number.Text, @"^([0-3]?[0-9]|40)$"))
                 {

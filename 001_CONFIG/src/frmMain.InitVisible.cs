@@ -282,42 +282,42 @@ namespace CONFIG
                 // "hidden for these models" (visible everywhere else) and "shown only for these
                 // models". With a value outside 0–6, every group of the first form shows and every
                 // group of the second form hides.
-                gb_601.Visible = (command == 3) || (command == 6) ? false : true;
-                gb_400.Visible = command == 2 ? false : true;
+                gb_601.Visible = (command == Command.AVL10) || (command == Command.AVL09) ? false : true;
+                gb_400.Visible = command == Command.AVL08 ? false : true;
 
-                gb_119.Visible = command == 0 ? false : true;
-                gb_117.Visible = command == 4 ? false : true;
-                gb_120.Visible = command == 4 ? false : true;
+                gb_119.Visible = command == Command.AVL02 ? false : true;
+                gb_117.Visible = command == Command.GT08 ? false : true;
+                gb_120.Visible = command == Command.GT08 ? false : true;
 
-                gb_113.Visible = (command == 4 || command == 5) ? false : true;
-                gb_118.Visible = (command == 4 || command == 5) ? false : true;
+                gb_113.Visible = (command == Command.GT08 || command == Command.GT09) ? false : true;
+                gb_118.Visible = (command == Command.GT08 || command == Command.GT09) ? false : true;
 
                 // Only models 1 and 3 get the connect-way group.
-                gb_103.Visible = ((command == 1) || (command == 3)) ? true : false;//connect way
+                gb_103.Visible = ((command == Command.AVL05) || (command == Command.AVL10)) ? true : false;//connect way
 
-                gb_122.Visible = ((command == 0) || (command == 1)) ? true : false;
-                gb_123.Visible = ((command == 0) || (command == 1) || (command == 2)) ? true : false;
+                gb_122.Visible = ((command == Command.AVL02) || (command == Command.AVL05)) ? true : false;
+                gb_123.Visible = ((command == Command.AVL02) || (command == Command.AVL05) || (command == Command.AVL08)) ? true : false;
 
-                gb_121.Visible = ((command == 1) || (command == 2)) ? true : false;
+                gb_121.Visible = ((command == Command.AVL05) || (command == Command.AVL08)) ? true : false;
 
                 // Models 2 and 6 share the picture settings: interval photos, IO-triggered photos
                 // and packet count. Model 6 also gets gb_203 and gb_220 below.
-                gb_200.Visible = ((command == 2) || (command == 6)) ? true : false;
-                gb_201.Visible = ((command == 2) || (command == 6)) ? true : false;
-                gb_202.Visible = ((command == 2) || (command == 6)) ? true : false;
-                gb_300.Visible = (command == 2 ) ? true : false;
+                gb_200.Visible = ((command == Command.AVL08) || (command == Command.AVL09)) ? true : false;
+                gb_201.Visible = ((command == Command.AVL08) || (command == Command.AVL09)) ? true : false;
+                gb_202.Visible = ((command == Command.AVL08) || (command == Command.AVL09)) ? true : false;
+                gb_300.Visible = (command == Command.AVL08 ) ? true : false;
 
 
-                gb_131.Visible = (command == 0) ? true : false;
-                gb_203.Visible = (command == 6) ? true : false;
-                gb_220.Visible = (command == 6) ? true : false;
+                gb_131.Visible = (command == Command.AVL02) ? true : false;
+                gb_203.Visible = (command == Command.AVL09) ? true : false;
+                gb_220.Visible = (command == Command.AVL09) ? true : false;
 
 
                 // This runs before rbtn_400_Input2 is enabled or disabled. CommandVisible_201
                 // reads tscmb_Model.SelectedIndex and not the "command" argument, so the two agree
                 // only when the caller passes the selected model index.
                 CommandVisible_201();
-                rbtn_400_Input2.Enabled = (command == 6 ? false : true);
+                rbtn_400_Input2.Enabled = (command == Command.AVL09 ? false : true);
             }
 
             // These four calls run outside the advanced check. CommandVisible_008 and
@@ -350,7 +350,7 @@ namespace CONFIG
         {
             // The camera and GPRS SOS modes are offered only for model index 2. Every other index,
             // including -1 when nothing is selected, hides them.
-            if(tscmb_Model.SelectedIndex ==2)
+            if(tscmb_Model.SelectedIndex == Command.AVL08)
             {
                 rbtn_SOS_model_Camera.Visible = true;
                 rbtn_SOS_model_GPRS.Visible = true;
@@ -369,7 +369,7 @@ namespace CONFIG
                 // chk_008_D is enabled only for models 0 and 1. Its tooltip is set only here and
                 // is not cleared in the else branch, so a disabled box still shows the text from
                 // an earlier model.
-                if (tscmb_Model.SelectedIndex == 0 || tscmb_Model.SelectedIndex == 1)
+                if (tscmb_Model.SelectedIndex == Command.AVL02 || tscmb_Model.SelectedIndex == Command.AVL05)
                 {
                     chk_008_D.Enabled = true;
                     toolTip1.SetToolTip(chk_008_D, Properties.Resources.str_008_D);
@@ -390,7 +390,7 @@ namespace CONFIG
                 // is set only, never cleared; Checked is left as it is.
                 switch (tscmb_Model.SelectedIndex)
                 {
-                    case 0:
+                    case Command.AVL02:
                         toolTip1.SetToolTip(chk_118_A, Properties.Resources.str_AVL02_118_A);
                         toolTip1.SetToolTip(chk_118_B, Properties.Resources.str_AVL02_118_B);
                         toolTip1.SetToolTip(chk_118_C, Properties.Resources.str_AVL02_118_C);
@@ -405,7 +405,7 @@ namespace CONFIG
                         chk_118_D.Enabled = chk_118_E.Enabled = chk_118_F.Enabled = chk_118_G.Enabled = chk_118_H.Enabled = false;
                         break;
                     
-                    case 1:
+                    case Command.AVL05:
                         //AVL-05
                         toolTip1.SetToolTip(chk_118_A, Properties.Resources.str_AVL05_118_A);
                         toolTip1.SetToolTip(chk_118_B, Properties.Resources.str_AVL05_118_B);
@@ -420,7 +420,7 @@ namespace CONFIG
                         chk_118_A.Enabled = chk_118_B.Enabled = chk_118_C.Enabled =chk_118_H.Enabled= true;
                         chk_118_D.Enabled = chk_118_E.Enabled = chk_118_F.Enabled = chk_118_G.Enabled = false;
                         break;
-                      case 2:
+                      case Command.AVL08:
                         //AVL-08
                         toolTip1.SetToolTip(chk_118_A, Properties.Resources.str_AVL08_118_A);
                         toolTip1.SetToolTip(chk_118_B, "");
@@ -434,7 +434,7 @@ namespace CONFIG
                         chk_118_A.Enabled = chk_118_D.Enabled = true;
                         chk_118_B.Enabled = chk_118_C.Enabled = chk_118_E.Enabled = chk_118_F.Enabled = chk_118_G.Enabled = chk_118_H.Enabled = false;
                         break;
-                    case 3:
+                    case Command.AVL10:
                         //AVL-10
                         toolTip1.SetToolTip(chk_118_A, "");
                         toolTip1.SetToolTip(chk_118_B, "");
@@ -452,7 +452,7 @@ namespace CONFIG
                         break;
                        // Indexes 4 and 5 have no case and fall to default, which disables all
                        // eight bits. Adding a model with bits from 118 needs its own case here.
-                       case 6:
+                       case Command.AVL09:
                          //AVL-09
                       
                         toolTip1.SetToolTip(chk_118_A, Properties.Resources.str_AVL09_118_A);
@@ -493,7 +493,7 @@ namespace CONFIG
         {
             // This checks the selected model and not the "command" value passed to
             // CommandVisiblegb.
-            if (tscmb_Model.SelectedIndex ==6)//AVL09
+            if (tscmb_Model.SelectedIndex == Command.AVL09)
             {
                 rbtn_201_Camera1.Visible = true;
                 rbtn_201_Camera2.Visible = true;

@@ -499,7 +499,7 @@ namespace CONFIG
                 _WRITECOM = 0;
                 _ISCOMOK = true;
                 _NUMCOMMAND = 22;
-                if (_CURRENTMODEL == 3 || _CURRENTMODEL == 6) 
+                if (_CURRENTMODEL == Command.AVL10 || _CURRENTMODEL == Command.AVL09) 
                 {
                     _NUMCOMMAND = 23;
                 }
@@ -522,7 +522,7 @@ namespace CONFIG
                 _WRITECOM = 0;
                 _ISCOMOK = true;
                 _ISREADOVER = false;
-                if (_CURRENTMODEL == 2)
+                if (_CURRENTMODEL == Command.AVL08)
                 {
                     _NUMCOMMAND = 24;
                 }
@@ -553,7 +553,7 @@ namespace CONFIG
                 _WRITECOM = 0;
                 _ISCOMOK = true;
                 _ISREADOVER = false;
-                if (_CURRENTMODEL == 0)
+                if (_CURRENTMODEL == Command.AVL02)
                 {
                     _NUMCOMMAND = 25;
                 }
@@ -579,7 +579,7 @@ namespace CONFIG
             {
                 _WRITECOM = 0;
                 _ISCOMOK = true;
-                if (_CURRENTMODEL == 4)
+                if (_CURRENTMODEL == Command.GT08)
                 {
                     ReadCommandOver();
                     return;
@@ -648,7 +648,7 @@ namespace CONFIG
             {
                 _WRITECOM = 0;
                 _ISCOMOK = true;
-                if (_CURRENTMODEL == 5)
+                if (_CURRENTMODEL == Command.GT09)
                 {
                     ReadCommandOver();
                     return;
@@ -721,15 +721,15 @@ namespace CONFIG
 
                 // The next step depends on the model. Model 0 goes to 30, model 2 to 31, model 6
                 // to 33, and every other model to 29.
-                if (_CURRENTMODEL == 0)
+                if (_CURRENTMODEL == Command.AVL02)
                 {
                     _NUMCOMMAND = 30;
                 }
-                else if (_CURRENTMODEL == 2)
+                else if (_CURRENTMODEL == Command.AVL08)
                 {
                     _NUMCOMMAND = 31;
                 }
-                else if (_CURRENTMODEL == 6)
+                else if (_CURRENTMODEL == Command.AVL09)
                 {
                     _NUMCOMMAND = 33;
                 }
@@ -759,7 +759,7 @@ namespace CONFIG
             {
                 _WRITECOM = 0;
                 _ISCOMOK = true;
-                if (_CURRENTMODEL == 3)
+                if (_CURRENTMODEL == Command.AVL10)
                 {
                     ReadCommandOver();
                     return;
@@ -821,7 +821,7 @@ namespace CONFIG
         private void R_121(string msg)
         {
             msg = msg.Replace(" ", "").Trim();
-            if (_CURRENTMODEL != 0)
+            if (_CURRENTMODEL != Command.AVL02)
             {
                 if (msg.Contains("state:"))
                 {
@@ -840,7 +840,7 @@ namespace CONFIG
                 {
                     _WRITECOM = 0;
                     _ISCOMOK = true;
-                    if (_CURRENTMODEL == 1)
+                    if (_CURRENTMODEL == Command.AVL05)
                     {
                         ReadCommandOver();
                         return;
@@ -898,7 +898,7 @@ namespace CONFIG
         private void R_201(string msg)
         {
             msg = msg.Replace(" ", "").Trim();
-            if (_CURRENTMODEL == 6)
+            if (_CURRENTMODEL == Command.AVL09)
             {
                 // "InputNO.:" includes the dot, so the device label must keep it once spaces are
                 // removed.
@@ -968,7 +968,7 @@ namespace CONFIG
                 _WRITECOM = 0;
                 _ISCOMOK = true;
                 _NUMCOMMAND = 36;
-                if (_CURRENTMODEL == 6)
+                if (_CURRENTMODEL == Command.AVL09)
                 {
                     _NUMCOMMAND = 37;
                 }

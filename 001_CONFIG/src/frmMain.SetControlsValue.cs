@@ -568,7 +568,7 @@ namespace CONFIG
                 // Adding a model number means checking every one of these conditions, because they
                 // are written as both "==" lists and "!=" lists. A new number falls into every
                 // "!=" group and into none of the "==" groups.
-                if ((_CURRENTMODEL != 6) && (_CURRENTMODEL != 3))
+                if ((_CURRENTMODEL != Command.AVL09) && (_CURRENTMODEL != Command.AVL10))
                 {
                     if (_dataResult._601_state == "00")
                     {
@@ -585,7 +585,7 @@ namespace CONFIG
                         }));
                     }
                 }
-                if (_CURRENTMODEL != 2)
+                if (_CURRENTMODEL != Command.AVL08)
                 {
                     // Only "01", "02" and "03" pick a specific option. Everything else falls back
                     // to Disable.
@@ -625,7 +625,7 @@ namespace CONFIG
                 }
 
                 // Skipped only for model 0.
-                if (_CURRENTMODEL != 0)
+                if (_CURRENTMODEL != Command.AVL02)
                 {
                     if (_dataResult._119_state == "00")
                     {
@@ -645,7 +645,7 @@ namespace CONFIG
 
                 // Skipped only for model 4. The 117 and 120 fields are filled together under this
                 // one test.
-                if ((_CURRENTMODEL != 4))
+                if ((_CURRENTMODEL != Command.GT08))
                 {
                     txt_117_Speed.Invoke(new MethodInvoker(delegate
                     {
@@ -696,7 +696,7 @@ namespace CONFIG
                 }
 
                 // Skipped for models 4 and 5.
-                if ((_CURRENTMODEL != 4) && (_CURRENTMODEL != 5))
+                if ((_CURRENTMODEL != Command.GT08) && (_CURRENTMODEL != Command.GT09))
                 {
                     txt_113_Empty.Invoke(new MethodInvoker(delegate
                     {
@@ -832,7 +832,7 @@ namespace CONFIG
                 }
 
                 // Filled only for models 1 and 3.
-                if ((_CURRENTMODEL == 1) || (_CURRENTMODEL == 3))
+                if ((_CURRENTMODEL == Command.AVL05) || (_CURRENTMODEL == Command.AVL10))
                 {
                     // Only "00" selects sending over GPRS. Any other value selects the call-number
                     // option, and the number is shown in both cases.
@@ -859,7 +859,7 @@ namespace CONFIG
 
                 // Filled only for models 0 and 1. The PIN text is copied exactly as it was read
                 // from the unit.
-                if ((_CURRENTMODEL == 0) || (_CURRENTMODEL == 1))
+                if ((_CURRENTMODEL == Command.AVL02) || (_CURRENTMODEL == Command.AVL05))
                 {
                     if (_dataResult._122_state == "00")
                     {
@@ -883,7 +883,7 @@ namespace CONFIG
                 }
 
                 // Filled only for models 0, 1 and 2.
-                if ((_CURRENTMODEL == 0) || (_CURRENTMODEL == 1) || (_CURRENTMODEL == 2))
+                if ((_CURRENTMODEL == Command.AVL02) || (_CURRENTMODEL == Command.AVL05) || (_CURRENTMODEL == Command.AVL08))
                 {
                     if (_dataResult._123_state == "00")
                     {
@@ -903,7 +903,7 @@ namespace CONFIG
 
                 // Filled only for models 1 and 2. Only the first network field, _121_Network1, is
                 // shown.
-                if ((_CURRENTMODEL == 2) || (_CURRENTMODEL == 1))
+                if ((_CURRENTMODEL == Command.AVL08) || (_CURRENTMODEL == Command.AVL05))
                 {
                     if (_dataResult._121_state == "00")
                     {
@@ -932,7 +932,7 @@ namespace CONFIG
                 }
 
                 // Filled only for model 0.
-                if (_CURRENTMODEL == 0)
+                if (_CURRENTMODEL == Command.AVL02)
                 {
                     if (_dataResult._131_state == "00")
                     {
@@ -957,7 +957,7 @@ namespace CONFIG
 
                 // The camera settings apply only to models 2 and 6. The inner blocks then split on
                 // which of these two models is current.
-                if ((_CURRENTMODEL == 2) || (_CURRENTMODEL == 6))
+                if ((_CURRENTMODEL == Command.AVL08) || (_CURRENTMODEL == Command.AVL09))
                 {
                     txt_200_Interval.Invoke(new MethodInvoker(delegate
                     {
@@ -1041,7 +1041,7 @@ namespace CONFIG
                         txt_202_PacketNumber.Text = _dataResult._202_Packetcount;
                     }));
 
-                    if (_CURRENTMODEL == 2)
+                    if (_CURRENTMODEL == Command.AVL08)
                     {
                         // This group lies inside the 2-or-6 block, so it is filled only for model
                         // 2.
@@ -1082,7 +1082,7 @@ namespace CONFIG
 
                     // This group lies inside the 2-or-6 block, so it is filled only for model 6.
                     // Any value other than "01" or "02" selects both cameras.
-                    if (_CURRENTMODEL == 6)
+                    if (_CURRENTMODEL == Command.AVL09)
                     {
                         if (_dataResult._201_PhotographType == "01")
                         {
@@ -1109,7 +1109,7 @@ namespace CONFIG
                 }
 
                 // Filled only for model 6, separately from the shared 2-or-6 camera block above.
-                if (_CURRENTMODEL == 6)
+                if (_CURRENTMODEL == Command.AVL09)
                 {
                     txt_203_PictureInterval.Invoke(new MethodInvoker(delegate
                     {
