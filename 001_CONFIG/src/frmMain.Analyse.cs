@@ -570,7 +570,7 @@ namespace CONFIG
             if (_SPORT.IsOpen && _ISCOMOK)
             {
                 // "FFF" always goes out on its own line ahead of the command itself.
-                _SPORT.WriteLine("FFF");
+                _SPORT.WriteLine(Command._FFF);
                 // The command text is "#D5" followed by the table entry for this step. _NUMCOMMAND
                 // must be a valid index into Command.Comand_Common, or the lookup throws.
                 string _c = "#D5" + Command.Comand_Common[_NUMCOMMAND];
@@ -591,7 +591,7 @@ namespace CONFIG
         private void W_Command()
         {
             _WRITECOM = 0;
-            _SPORT.WriteLine("FFF");
+            _SPORT.WriteLine(Command._FFF);
             _SPORT.WriteLine(_commondstring);
         }
         /// <summary>
@@ -601,7 +601,7 @@ namespace CONFIG
         private void W_Command(string _comm)
         {
             _WRITECOM = 0;
-            _SPORT.WriteLine("FFF");
+            _SPORT.WriteLine(Command._FFF);
             System.Threading.Thread.Sleep(10);
             _SPORT.WriteLine(_comm);
         }

@@ -180,9 +180,9 @@ namespace CONFIG
 		{
 			if (frmMain._SPORT.IsOpen)
 			{
-				// Each manual command is preceded by the FFF line (Command._FFF) and a 10 ms
+				// Each manual command is preceded by the FFF line and a 10 ms
 				// pause.
-				frmMain._SPORT.WriteLine("FFF");
+				frmMain._SPORT.WriteLine(Command._FFF);
 				Thread.Sleep(10);
 				frmMain._SPORT.WriteLine(this.tscmb_Command.Text.Trim());
 			}
@@ -191,7 +191,7 @@ namespace CONFIG
 		{
 			if (frmMain._SPORT.IsOpen)
 			{
-				frmMain._SPORT.WriteLine("FFF");
+				frmMain._SPORT.WriteLine(Command._FFF);
 				Thread.Sleep(10);
 				frmMain._SPORT.WriteLine("#DO");
 			}

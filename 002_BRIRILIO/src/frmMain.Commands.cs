@@ -289,12 +289,12 @@ namespace BRIRILIO
         #region 初始化 Load Default
         /// <summary>
         /// This sends "#DO" and waits 2 s for the reply. If the reply lacks "LOAD DEFAULT", it
-        /// calls itself again, and DOCOUNT caps the attempts at 10 before the user is asked to
+        /// calls itself again, and DOCOUNT caps the attempts at DOMAXCOUNT before the user is asked to
         /// reinitialize.
         /// </summary>
         private void InitDevice()
         {
-            if (DOCOUNT < 10)
+            if (DOCOUNT < DOMAXCOUNT)
             {
                 Program.frmmain.SetProgressBar(10);
                 string command = "#DO";

@@ -583,7 +583,7 @@ namespace BRIRILIO
                 TSPB_Bar.Visible = true;
                 TSPB_Bar.Value = 0;
                 // DOCOUNT counts the steps of InitDevice and starts again at zero on every click.
-                // DOMAXCOUNT (10) is declared as its limit.
+                // DOMAXCOUNT (10) is its limit.
                 DOCOUNT = 0;
                 Program.frmmain.SetProgressBar(50);
 
