@@ -389,7 +389,7 @@ namespace BRIRILIO
         {
             // Stored text fields can carry NUL padding, which is stripped before the value goes
             // into a command.
-            string uppwd = m_type.M_UP_Password.ToString().Replace("\0", "");
+            string uppwd = m_type.M_UP_Password.Replace("\0", "");
             string command = Command.CommandSet.C_001(_OPWD, uppwd);
             Command.Send.Write(command);
             Program.frmmain.SettxtSport(command + "\r\n");

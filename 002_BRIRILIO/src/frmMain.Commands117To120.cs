@@ -10,14 +10,9 @@ namespace BRIRILIO
 	{
 	    // The speed is divided by 5 before sending, e.g. 50 becomes "10" and 12 becomes "2.4";
 	    // ToString uses the current culture, so the decimal separator may vary.
-	    double tp = m_type.M_SO_Speed / 5d;
-		string SNO2_Speed = tp.ToString();
-        
-        double t=m_type.M_SO_OffTimes;
-		string SNO2_OffTimes = t.ToString();
-		
-		double f=m_type.M_SO_OnTimes;
-		string SNO2_OnTimes =f.ToString();
+		string SNO2_Speed = (m_type.M_SO_Speed / 5d).ToString();
+		string SNO2_OffTimes = m_type.M_SO_OffTimes.ToString();
+		string SNO2_OnTimes = m_type.M_SO_OnTimes.ToString();
 		
 		string SNO2_ShutTimes = m_type.M_SO_ShutTimes.ToString();
 
@@ -124,9 +119,7 @@ namespace BRIRILIO
 			ES2_ControlNO2_8 = "0";
 		}
 
-		string SPwdstr = _OPWD;
-
-		string strCmd = Command.CommandSet.C_118(SPwdstr, ES2_ControlNO2_1 +
+		string strCmd = Command.CommandSet.C_118(_OPWD, ES2_ControlNO2_1 +
 			ES2_ControlNO2_2 +
 			ES2_ControlNO2_3 +
 			ES2_ControlNO2_4 +
@@ -161,8 +154,7 @@ namespace BRIRILIO
 			ES1_State = "0";
 		}
 
-		string SPwdstr = _OPWD;
-		string strCmd = Command.CommandSet.C_119(SPwdstr, ES1_State);
+		string strCmd = Command.CommandSet.C_119(_OPWD, ES1_State);
 
 		Command.Send.Write(strCmd);
 		Program.frmmain.SettxtSport(strCmd + "\r\n");
@@ -191,13 +183,10 @@ namespace BRIRILIO
 			AccA_State = "0";
 		}
 
-		double t=m_type.M_ACCA_HightACC;
-		string AccA_HightAcc =t.ToString();
-		
+		string AccA_HightAcc = m_type.M_ACCA_HightACC.ToString();
 		string AccA_LowAcc =m_type.M_ACCA_LowACC.ToString();
-        
-		string SPwdstr = _OPWD;
-		string strCmd = Command.CommandSet.C_120(SPwdstr, AccA_State, AccA_HightAcc, AccA_LowAcc);
+
+		string strCmd = Command.CommandSet.C_120(_OPWD, AccA_State, AccA_HightAcc, AccA_LowAcc);
 
 		Command.Send.Write(strCmd);
 		Program.frmmain.SettxtSport(strCmd + "\r\n");

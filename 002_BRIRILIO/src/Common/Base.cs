@@ -20,8 +20,7 @@ namespace BRIRILIO.Common
             string InByteToSTring = HexConvert.ToHexString(bytCrc);
             byte[] writebyte = Encoding.UTF8.GetBytes(InByteToSTring);
 
-            string StrCrc = HexConvert.ToHexString(writebyte);
-            return StrCrc;
+            return HexConvert.ToHexString(writebyte);
         }
     }
 }

@@ -62,7 +62,7 @@ namespace BRIRILIO.Operation
             {
                 // The two bytes are read little-endian. If fewer than two remain,
                 // EndOfStreamException is thrown.
-                uintRead = (UInt32)br.ReadUInt16();
+                uintRead = br.ReadUInt16();
             }
             stream.Close();
             // Integer division keeps only the upper 7 bits, e.g. 0x0A00 (2560) gives 5, any value
@@ -136,8 +136,8 @@ namespace BRIRILIO.Operation
             // failure returns 0, the same as a stored zero.
             try
             {
-                int L = Convert.ToInt32(ReadByte(Lstart));
-                int H = Convert.ToInt32(ReadByte(Hstart));
+                int L = ReadByte(Lstart);
+                int H = ReadByte(Hstart);
                 return L + (H * 256);
             }
             catch (Exception)
@@ -355,7 +355,7 @@ namespace BRIRILIO.Operation
         }
         private void WriteBitHL(int start, int offset, int value)
         {
-            if (value > 1 || value < 0 || value > 1 || value < 0)
+            if (value > 1 || value < 0)
             {
                 throw new Exception("bit must be between 0 and 1");
             }

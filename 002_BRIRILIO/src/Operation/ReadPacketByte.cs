@@ -1,4 +1,3 @@
-using System;
 using System.Collections;
 using System.Text;
 
@@ -18,8 +17,7 @@ namespace BRIRILIO.Operation
             try
             {
                 // Zero padding bytes are kept in the result as '\0' characters.
-                string _str= Encoding.ASCII.GetString(bt, start, len);
-                return _str;
+                return Encoding.ASCII.GetString(bt, start, len);
             }
             catch
             {
@@ -33,10 +31,8 @@ namespace BRIRILIO.Operation
         {
             try
             {
-                int bl = Convert.ToInt32(bt[L]);
-                int bh = Convert.ToInt32(bt[H]);
                 // Little-endian: bytes 0x97 then 0x01 give 151 + 1 × 256 = 407.
-                return bl + (bh * 256);
+                return bt[L] + (bt[H] * 256);
             }
             catch
             {
@@ -52,10 +48,7 @@ namespace BRIRILIO.Operation
             {
                 // Copies one byte, so the BitArray always has 8 bits with bit 0 as the least
                 // significant bit. For example, 0x03 sets bits 0 and 1.
-                byte[] _b = new byte[1];
-                _b[0] = bt[ADDR];
-                BitArray bt0 = new BitArray(_b);
-                return bt0;
+                return new BitArray(new byte[] { bt[ADDR] });
             }
             catch
             {
@@ -71,10 +64,8 @@ namespace BRIRILIO.Operation
         {
             try
             {
-                byte bt0 = bt[ADDR];
                 // The result is the byte's decimal value, 0–255.
-                int b0= Convert.ToInt16(bt0.ToString());
-                return b0;
+                return bt[ADDR];
             }
             catch
             {
