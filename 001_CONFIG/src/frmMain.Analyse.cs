@@ -1,8 +1,4 @@
-using System;
-using System.IO.Ports;
-using System.Linq;
 using System.Windows.Forms;
-using CONFIG.COM;
 
 namespace CONFIG
 {

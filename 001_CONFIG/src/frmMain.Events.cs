@@ -1,10 +1,7 @@
 using System;
-using System.Security.Permissions;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
-using CONFIG.COM;
-using System.Security.Cryptography;
 
 using System.IO.Ports;
 using System.IO;

@@ -1,7 +1,4 @@
-using System.Collections.Generic;
 using System.IO.Ports;
-using System.IO.Compression;
-using System.Security.Cryptography;
 using System.Windows.Forms;
 
 namespace CONFIG

@@ -1,9 +1,5 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
-using System.IO.Ports;
-
-using CONFIG.COM;
 
 namespace CONFIG
 {

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using System.IO.Ports;
 using CONFIG.COM;
 
 namespace CONFIG

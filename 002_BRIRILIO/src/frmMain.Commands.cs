@@ -1,8 +1,6 @@
 using System;
-using System.IO.Ports;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using System.Threading;
 
 namespace BRIRILIO
 {

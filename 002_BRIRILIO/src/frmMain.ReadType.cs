@@ -1,8 +1,5 @@
-using System;
-using System.Windows.Forms;
 using BRIRILIO.Operation;
 using BRIRILIO.Sheet;
-using Microsoft.Win32;
 
 namespace BRIRILIO
 {

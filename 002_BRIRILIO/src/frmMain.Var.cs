@@ -1,8 +1,3 @@
-using System.Windows.Forms;
-using System.IO.Ports;
-
-using BRIRILIO.Command;
-
 namespace BRIRILIO
 {
     public partial class frmMain : System.Windows.Forms.Form
