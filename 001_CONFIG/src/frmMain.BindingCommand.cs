@@ -6,7 +6,7 @@ namespace CONFIG
 {
     public partial class frmMain : Form
     {
-        #region Binding Commnad
+        #region Binding Command
         #region 220
         /// <summary>
         /// Handles the device's reply to a read of the 220 settings. It fills _dataResult from the
