@@ -400,9 +400,9 @@ namespace BRIRILIO
             // "CMD OK". The check is a substring match on the raw reply.
             if (!rd.Contains("OK04"))
             {
-                // A failed command is recorded by name in arrayTemp so it can be reported after
+                // A failed command is recorded by name in failedCommands so it can be reported after
                 // the batch. No retry happens here.
-                arrayTemp.Add("C_001");
+                failedCommands.Add("C_001");
             }
             else
             {
@@ -423,7 +423,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("OK04"))
             {
-                arrayTemp.Add("C_002");
+                failedCommands.Add("C_002");
             }
         }
         public void C_003()
@@ -450,7 +450,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("OK04"))
             {
-                arrayTemp.Add("C_003");
+                failedCommands.Add("C_003");
             }
         }
         public void C_004()
@@ -465,7 +465,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("OK04"))
             {
-                arrayTemp.Add("C_004");
+                failedCommands.Add("C_004");
             }
         }
         public void C_005()
@@ -491,7 +491,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("OK04"))
             {
-                arrayTemp.Add("C_005");
+                failedCommands.Add("C_005");
             }
         }
         public void C_006()
@@ -519,7 +519,7 @@ namespace BRIRILIO
             // From here on, success is judged by "CMD OK" instead of "OK04".
             if (!rd.Contains(@"CMD OK"))
             {
-                arrayTemp.Add("C_006");
+                failedCommands.Add("C_006");
             }
         }
         /// <summary>
@@ -601,7 +601,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_008");
+                failedCommands.Add("C_008");
             }
         }
         public void C_009()
@@ -617,7 +617,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_009");
+                failedCommands.Add("C_009");
             }
         }
         public void C_011()
@@ -634,7 +634,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_011");
+                failedCommands.Add("C_011");
             }
         }   
         public void C_014()
@@ -662,7 +662,7 @@ namespace BRIRILIO
                 Program.frmmain.SettxtSport(rd + "\r\n");
                 if (!rd.Contains("CMD OK"))
                 {
-                    arrayTemp.Add("C_014");
+                    failedCommands.Add("C_014");
                 }
             }
         }
@@ -688,7 +688,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_015");
+                failedCommands.Add("C_015");
             }
         }
         public void C_016()
@@ -710,7 +710,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_016");
+                failedCommands.Add("C_016");
             }
         }
         public void C_017()
@@ -724,7 +724,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_017");
+                failedCommands.Add("C_017");
             }
         }
         public void C_018()
@@ -741,7 +741,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_018");
+                failedCommands.Add("C_018");
             }
         }
         public void C_019()
@@ -763,7 +763,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_019");
+                failedCommands.Add("C_019");
             }
         }
         public void C_020()
@@ -778,7 +778,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_020");
+                failedCommands.Add("C_020");
             }
         }
         public void C_021()
@@ -810,7 +810,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_021");
+                failedCommands.Add("C_021");
             }
 
         }
@@ -842,7 +842,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_022");
+                failedCommands.Add("C_022");
             }
         }
         /// <summary>
@@ -949,7 +949,7 @@ namespace BRIRILIO
             // not say which port failed.
             if (flag25 == false)
             {
-                arrayTemp.Add("C_025");
+                failedCommands.Add("C_025");
             }
         }
         public void C_040()
@@ -971,7 +971,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_040");
+                failedCommands.Add("C_040");
             }
         }
         public void C_041()
@@ -986,7 +986,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_041");
+                failedCommands.Add("C_041");
             }
         }
         public void C_043()
@@ -1001,7 +1001,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_043");
+                failedCommands.Add("C_043");
             }
         }
         public void C_044()
@@ -1016,7 +1016,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_044");
+                failedCommands.Add("C_044");
             }
         }
         public void C_110()
@@ -1038,7 +1038,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_110");
+                failedCommands.Add("C_110");
             }
         }       
         public void C_113()
@@ -1055,7 +1055,7 @@ namespace BRIRILIO
             Program.frmmain.SettxtSport(rd + "\r\n");
             if (!rd.Contains("CMD OK"))
             {
-                arrayTemp.Add("C_113");
+                failedCommands.Add("C_113");
             }
         }
         #endregion

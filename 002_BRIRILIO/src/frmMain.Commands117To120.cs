@@ -4,7 +4,7 @@ namespace BRIRILIO
     {
 	/// <summary>
 	/// Sends timing settings and waits one second for a reply; if the reply lacks "CMD OK", "C_117"
-	/// is added to arrayTemp so the unconfirmed command can be reported.
+	/// is added to failedCommands so the unconfirmed command can be reported.
 	/// </summary>
 	public void C_117()
 	{
@@ -30,7 +30,7 @@ namespace BRIRILIO
 		Program.frmmain.SettxtSport(strReaden + "\r\n");
 		if (!strReaden.Contains("CMD OK"))
 		{
-			arrayTemp.Add("C_117");
+			failedCommands.Add("C_117");
 		}
 	}
 	
@@ -136,7 +136,7 @@ namespace BRIRILIO
 		Program.frmmain.SettxtSport(strReaden + "\r\n");
 		if (!strReaden.Contains("CMD OK"))
 		{
-			arrayTemp.Add("C_118");
+			failedCommands.Add("C_118");
 		} 
 	}
 
@@ -164,7 +164,7 @@ namespace BRIRILIO
 		Program.frmmain.SettxtSport(strReaden + "\r\n");
 		if (!strReaden.Contains("CMD OK"))
 		{
-			arrayTemp.Add("C_119");
+			failedCommands.Add("C_119");
 		}
 	}
     
@@ -196,7 +196,7 @@ namespace BRIRILIO
 		Program.frmmain.SettxtSport(strReaden + "\r\n");
 		if (!strReaden.Contains("CMD OK"))
 		{
-			arrayTemp.Add("C_120");
+			failedCommands.Add("C_120");
 		}
 
 	} 

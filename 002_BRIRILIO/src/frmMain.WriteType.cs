@@ -371,32 +371,32 @@ namespace BRIRILIO
         /// </summary>
         private void WriteDeviceFROMType()
         {
-            // Sends every command name held in array. Each name is resolved by reflection in
+            // Sends every command name held in commands. Each name is resolved by reflection in
             // WriteCommand.
-            WriteCommand(array);
+            WriteCommand(commands);
         }
 
         /// <summary>
         /// Invokes each name in arr as a public, parameterless instance method of this form. A name
         /// with no matching public method makes GetMethod return null, so Invoke throws. Commands
-        /// that a method adds to arrayTemp are sent again in a further pass, and this repeats until
+        /// that a method adds to failedCommands are sent again in a further pass, and this repeats until
         /// a pass adds none.
         /// </summary>
         private void WriteCommand(ArrayList arr)
         {
             // A fresh list is made for each pass. The loop below still walks arr, which is the
-            // previous pass's list, so adding to arrayTemp does not disturb the iteration.
-            arrayTemp = new ArrayList();
+            // previous pass's list, so adding to failedCommands does not disturb the iteration.
+            failedCommands = new ArrayList();
             foreach (string item in arr)
             {
                 this.GetType().GetMethod(item).Invoke(this, null);                
             }
 
             // 再调整参数，重新发送
-            if (arrayTemp.Count > 0)
+            if (failedCommands.Count > 0)
             {
-                // The recursion ends only when a pass adds nothing to arrayTemp.
-                WriteCommand(arrayTemp);
+                // The recursion ends only when a pass adds nothing to failedCommands.
+                WriteCommand(failedCommands);
             }
         }
 

@@ -29,7 +29,7 @@ namespace BRIRILIO
         /// These are the command codes this form handles. Each number matches a groupNNN box on the
         /// settings tabs, for example C_014 and group014.
         /// </summary>
-        private System.Collections.ArrayList array = new System.Collections.ArrayList()
+        private System.Collections.ArrayList commands = new System.Collections.ArrayList()
         {
             "C_001","C_002","C_003","C_004","C_005","C_006",
             "C_008","C_009","C_011",
@@ -38,7 +38,7 @@ namespace BRIRILIO
             "C_110","C_113","C_117","C_118","C_119","C_120"
         };
 
-        private System.Collections.ArrayList arrayTemp = new System.Collections.ArrayList();
+        private System.Collections.ArrayList failedCommands = new System.Collections.ArrayList();
 
         #endregion parameter
 
